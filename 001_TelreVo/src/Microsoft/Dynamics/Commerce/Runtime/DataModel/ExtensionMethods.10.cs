@@ -1,0 +1,31 @@
+namespace TelreVo.Microsoft.Dynamics.Commerce.Runtime.DataModel
+{
+    /// <summary>
+    /// There are extension methods provided for more convenient access to the dynamic action.
+    /// </summary>
+    public static partial class ExtensionMethods
+    {
+        /// <param name="source"> The source query. </param>
+        /// <param name="keys"> The keys to identify the requested entity. </param>
+        public static global::TelreVo.Microsoft.Dynamics.Commerce.Runtime.DataModel.ProductSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::TelreVo.Microsoft.Dynamics.Commerce.Runtime.DataModel.Product> source, System.Collections.Generic.Dictionary<string, object> keys)
+        {
+            // Key names must match the Product key properties exactly. No request is made until
+            // the returned single is evaluated.
+            return new global::TelreVo.Microsoft.Dynamics.Commerce.Runtime.DataModel.ProductSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+        }
+        /// <param name="source"> The source query. </param>
+        /// <param name="recordId"> Keys are as follows: [RecordId]. </param>
+        public static global::TelreVo.Microsoft.Dynamics.Commerce.Runtime.DataModel.ProductSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::TelreVo.Microsoft.Dynamics.Commerce.Runtime.DataModel.Product> source, long recordId)
+        {
+            // A long key is written unquoted, so record id 68719476736 becomes "(68719476736)".
+            // Passing it as a string would change the path.
+            System.Collections.Generic.Dictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>
+            {
+                { "RecordId", recordId }
+            };
+            // Same path as the dictionary overload, so both overloads address the same product for
+            // equal record ids.
+            return new global::TelreVo.Microsoft.Dynamics.Commerce.Runtime.DataModel.ProductSingle(source.Context, source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(source.Context, keys)));
+        }
+    }
+}

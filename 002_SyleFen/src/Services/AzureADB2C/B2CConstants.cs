@@ -1,0 +1,45 @@
+namespace SyleFen.Services.AzureADB2C
+{
+    /// <summary>
+    /// Sign-in settings for the customer account service; every authority below is the shared base
+    /// plus one policy name.
+    /// </summary>
+    internal static class B2CConstants
+    {
+        private const string Tenant = "retailtenant.example";
+        private const string AzureAdB2cHostName = "retailtenant-login.example";
+
+        /// <summary>
+        /// Authorities take the form base/tfp/tenant/policy, so the base must end with a slash
+        /// before a policy name is appended.
+        /// </summary>
+        private static readonly string
+            AuthorityBase = $"https://{AzureAdB2cHostName}/tfp/{Tenant}/";
+
+        public const string ClientId = "<CLIENT_ID>";
+        public const string PolicySignUpSignIn = "B2C_1_storeapp_signinup1";
+        private const string PolicySignUp = "B2C_1_storeapp_signup_1";
+        private const string PolicyEditProfile = "b2c_1_edit_profile";
+        private const string PolicySignIn = "B2C_1_storeapp_signin_1";
+        private const string PolicyResetPassword = "B2C_1_storeapp_passwordreset1";
+        private const string PolicyPasswordChange = "B2C_1A_ProfileEditPasswordChange";
+        /// <summary>
+        /// Built once at type initialisation from the constants above, so changing a policy name
+        /// changes every place that uses it.
+        /// </summary>
+        public static readonly string AuthoritySignInSignUp = $"{AuthorityBase}{PolicySignUpSignIn}";
+        public static readonly string AuthorityEditProfile = $"{AuthorityBase}{PolicyEditProfile}";
+        public static readonly string AuthorityPasswordReset = $"{AuthorityBase}{PolicyResetPassword}";
+        public static readonly string AuthorityPolicySignUp = $"{AuthorityBase}{PolicySignUp}";
+        public static readonly string AuthorityPolicySignIn = $"{AuthorityBase}{PolicySignIn}";
+        public static readonly string AuthorityPolicyPasswordChange = $"{AuthorityBase}{PolicyPasswordChange}";
+
+		/// <summary>
+		/// Keychain group used to share the token cache on iOS; it must match the app's
+		/// entitlements.
+		/// </summary>
+		public const string IosKeyChainGroup = "com.example.authentication";
+
+        public static readonly string[] Scopes = {""};
+    }
+}

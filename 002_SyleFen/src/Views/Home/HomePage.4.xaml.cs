@@ -1,0 +1,10 @@
+using SyleFen.Views.Base;
+using Xamarin.Forms.Xaml;
+
+namespace SyleFen.Views.Home
+{
+    [XamlFilePath("Views/Home/HomePage.xaml")]
+    public partial class HomePage : BasePage
+    {
+    }
+}
