@@ -207,7 +207,7 @@ public class CommerceProxyClient
 
         public async Task<IEnumerable<BSGlobalCustomerChannelInfo>> GetChannels(string brandId, string countryId, int top, int skip, decimal? lattitude = null, decimal? longitude = null, decimal? maxDistance = null)
         {
-            return await RetailProxyClient.GetChannels(top, skip, brandId, countryId, lattitude: lattitude, longitude: longitude, maxDistance: maxDistance);
+            return await RetailProxyClient.GetChannels(top, skip, brandId, countryId, null, lattitude: lattitude, longitude: longitude, maxDistance: maxDistance);
         }
 
         public async Task<IEnumerable<D365BSCompanyInfo>> GetCompaniesByBrandId(string brandId)

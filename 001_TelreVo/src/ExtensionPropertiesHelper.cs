@@ -139,7 +139,7 @@ namespace TelreVo
         /// </summary>
         /// <param name="extensions">The collection with extension properties</param>
         /// <param name="key">CommerceProperty extension name</param>
-        public static string GetTextPropertyValue(ICollection<CommerceProperty> extensions, string key)
+        public static string GetTextPropertyValue(this ICollection<CommerceProperty> extensions, string key)
         {
             // Any miss, whether from a null collection, an empty key or no match, falls through to
             // the typed default of the value reader.
@@ -161,7 +161,7 @@ namespace TelreVo
         /// </summary>
         /// <param name="extensions">The collection with extension properties</param>
         /// <param name="key">CommerceProperty extension name</param>
-        public static decimal GetDecimalPropertyValue(ICollection<CommerceProperty> extensions, string key)
+        public static decimal GetDecimalPropertyValue(this ICollection<CommerceProperty> extensions, string key)
         {
             return extensions.GetByKey(key).DecimalValue();
         }
@@ -241,7 +241,7 @@ namespace TelreVo
         /// first key that matches without regard to case. A null value is stored as given and reads
         /// back as an empty string.
         /// </summary>
-        public static void CreateOrUpdateTextProperty(ObservableCollection<CommerceProperty> extensions,
+        public static void CreateOrUpdateTextProperty(this ObservableCollection<CommerceProperty> extensions,
             string propertyName, string propertyValue)
         {
             var storeProperty = extensions.GetByKey(propertyName);

@@ -1,7 +1,7 @@
 namespace TelreVo.Utilities
 {
     using System.Threading.Tasks;
-    using Microsoft.IdentityModel.Clients.ActiveDirectory;
+    using global::Microsoft.IdentityModel.Clients.ActiveDirectory;
     using System;
 
     /// <summary>

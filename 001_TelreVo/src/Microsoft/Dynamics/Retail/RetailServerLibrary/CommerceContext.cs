@@ -17,6 +17,8 @@ namespace TelreVo.Microsoft.Dynamics.Retail.RetailServerLibrary
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Microsoft.Dynamics.Commerce.Runtime.DataModel.TransferOrder> _TransferOrders;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("PurchaseOrders")]
         public global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Microsoft.Dynamics.Commerce.Runtime.DataModel.PurchaseOrder> PurchaseOrders
         {
@@ -29,6 +31,8 @@ namespace TelreVo.Microsoft.Dynamics.Retail.RetailServerLibrary
                 return this._PurchaseOrders;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Microsoft.Dynamics.Commerce.Runtime.DataModel.PurchaseOrder> _PurchaseOrders;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("PickingLists")]
         public global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Microsoft.Dynamics.Commerce.Runtime.DataModel.PickingList> PickingLists
@@ -43,6 +47,8 @@ namespace TelreVo.Microsoft.Dynamics.Retail.RetailServerLibrary
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Microsoft.Dynamics.Commerce.Runtime.DataModel.PickingList> _PickingLists;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("Warehouses")]
         public global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Microsoft.Dynamics.Commerce.Runtime.DataModel.Warehouse> Warehouses
         {
@@ -55,6 +61,8 @@ namespace TelreVo.Microsoft.Dynamics.Retail.RetailServerLibrary
                 return this._Warehouses;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Microsoft.Dynamics.Commerce.Runtime.DataModel.Warehouse> _Warehouses;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("ScanResults")]
         public global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Microsoft.Dynamics.Commerce.Runtime.DataModel.ScanResult> ScanResults
@@ -69,6 +77,8 @@ namespace TelreVo.Microsoft.Dynamics.Retail.RetailServerLibrary
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Microsoft.Dynamics.Commerce.Runtime.DataModel.ScanResult> _ScanResults;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("ApplicableOperations")]
         public global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Microsoft.Dynamics.Commerce.Runtime.DataModel.SalesOrderContextualOperationsMap> ApplicableOperations
         {
@@ -81,6 +91,8 @@ namespace TelreVo.Microsoft.Dynamics.Retail.RetailServerLibrary
                 return this._ApplicableOperations;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Microsoft.Dynamics.Commerce.Runtime.DataModel.SalesOrderContextualOperationsMap> _ApplicableOperations;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("InventoryInboundOutboundDocuments")]
         public global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Microsoft.Dynamics.Commerce.Runtime.DataModel.InventoryInboundOutboundDocument> InventoryInboundOutboundDocuments
@@ -95,6 +107,8 @@ namespace TelreVo.Microsoft.Dynamics.Retail.RetailServerLibrary
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Microsoft.Dynamics.Commerce.Runtime.DataModel.InventoryInboundOutboundDocument> _InventoryInboundOutboundDocuments;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("BusinessPartners")]
         public global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Microsoft.Dynamics.Commerce.Runtime.DataModel.BusinessPartner> BusinessPartners
         {
@@ -107,6 +121,8 @@ namespace TelreVo.Microsoft.Dynamics.Retail.RetailServerLibrary
                 return this._BusinessPartners;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Microsoft.Dynamics.Commerce.Runtime.DataModel.BusinessPartner> _BusinessPartners;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("BusinessPartnerUsers")]
         public global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Microsoft.Dynamics.Commerce.Runtime.DataModel.BusinessPartnerUser> BusinessPartnerUsers
@@ -121,6 +137,8 @@ namespace TelreVo.Microsoft.Dynamics.Retail.RetailServerLibrary
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Microsoft.Dynamics.Commerce.Runtime.DataModel.BusinessPartnerUser> _BusinessPartnerUsers;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("SuspendedCarts")]
         public global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Microsoft.Dynamics.Commerce.Runtime.DataModel.SuspendedCart> SuspendedCarts
         {
@@ -133,6 +151,8 @@ namespace TelreVo.Microsoft.Dynamics.Retail.RetailServerLibrary
                 return this._SuspendedCarts;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Microsoft.Dynamics.Commerce.Runtime.DataModel.SuspendedCart> _SuspendedCarts;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("ConfigurationParameter")]
         public global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.ConfigurationParameter> ConfigurationParameter
@@ -147,6 +167,8 @@ namespace TelreVo.Microsoft.Dynamics.Retail.RetailServerLibrary
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.ConfigurationParameter> _ConfigurationParameter;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("LastRetailTenderDeclaration")]
         public global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.LastRetailTenderDeclaration> LastRetailTenderDeclaration
         {
@@ -159,6 +181,8 @@ namespace TelreVo.Microsoft.Dynamics.Retail.RetailServerLibrary
                 return this._LastRetailTenderDeclaration;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.LastRetailTenderDeclaration> _LastRetailTenderDeclaration;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("InventItemBarcode")]
         public global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.InventItemBarcode> InventItemBarcode
@@ -173,6 +197,8 @@ namespace TelreVo.Microsoft.Dynamics.Retail.RetailServerLibrary
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.InventItemBarcode> _InventItemBarcode;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("RetailOpticard")]
         public global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.RetailOpticardStoreParameter> RetailOpticard
         {
@@ -185,6 +211,8 @@ namespace TelreVo.Microsoft.Dynamics.Retail.RetailServerLibrary
                 return this._RetailOpticard;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.RetailOpticardStoreParameter> _RetailOpticard;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("RetailVisualProfile")]
         public global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.RetailVisualProfile> RetailVisualProfile
@@ -199,6 +227,8 @@ namespace TelreVo.Microsoft.Dynamics.Retail.RetailServerLibrary
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.RetailVisualProfile> _RetailVisualProfile;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("RetailSavedDenominationDetail")]
         public global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.RetailSavedDenominationDetail> RetailSavedDenominationDetail
         {
@@ -211,6 +241,8 @@ namespace TelreVo.Microsoft.Dynamics.Retail.RetailServerLibrary
                 return this._RetailSavedDenominationDetail;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.RetailSavedDenominationDetail> _RetailSavedDenominationDetail;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("CardReceipt")]
         public global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.CardReceipt> CardReceipt
@@ -225,6 +257,8 @@ namespace TelreVo.Microsoft.Dynamics.Retail.RetailServerLibrary
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.CardReceipt> _CardReceipt;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("RetailStoreTableExt")]
         public global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.RetailStoreTableExt> RetailStoreTableExt
         {
@@ -237,6 +271,8 @@ namespace TelreVo.Microsoft.Dynamics.Retail.RetailServerLibrary
                 return this._RetailStoreTableExt;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.RetailStoreTableExt> _RetailStoreTableExt;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("RetailStaffCredential")]
         public global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.RetailStaffCredential> RetailStaffCredential
@@ -251,6 +287,8 @@ namespace TelreVo.Microsoft.Dynamics.Retail.RetailServerLibrary
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.RetailStaffCredential> _RetailStaffCredential;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("RetailParametersExt")]
         public global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.RetailParametersExt> RetailParametersExt
         {
@@ -263,6 +301,8 @@ namespace TelreVo.Microsoft.Dynamics.Retail.RetailServerLibrary
                 return this._RetailParametersExt;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.RetailParametersExt> _RetailParametersExt;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("RetailParametersExtV2")]
         public global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.RetailParametersExtV2> RetailParametersExtV2
@@ -277,6 +317,8 @@ namespace TelreVo.Microsoft.Dynamics.Retail.RetailServerLibrary
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.RetailParametersExtV2> _RetailParametersExtV2;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("StartingAmount")]
         public global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.StartingAmountTrans> StartingAmount
         {
@@ -289,6 +331,8 @@ namespace TelreVo.Microsoft.Dynamics.Retail.RetailServerLibrary
                 return this._StartingAmount;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.StartingAmountTrans> _StartingAmount;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("RetailCustomController")]
         public global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.RetailGDPRLanguageText> RetailCustomController
@@ -303,6 +347,8 @@ namespace TelreVo.Microsoft.Dynamics.Retail.RetailServerLibrary
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.RetailGDPRLanguageText> _RetailCustomController;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("TorlaTixPOSMessage")]
         public global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.POSMessage> TorlaTixPOSMessage
         {
@@ -315,6 +361,8 @@ namespace TelreVo.Microsoft.Dynamics.Retail.RetailServerLibrary
                 return this._TorlaTixPOSMessage;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.POSMessage> _TorlaTixPOSMessage;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("RetailCampaign")]
         public global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.RetailCampaign> RetailCampaign
@@ -329,6 +377,8 @@ namespace TelreVo.Microsoft.Dynamics.Retail.RetailServerLibrary
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.RetailCampaign> _RetailCampaign;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
         [global::Microsoft.OData.Client.OriginalNameAttribute("RetailFunctionalityProfileExt")]
         public global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.RetailFunctionalityProfileExt> RetailFunctionalityProfileExt
         {
@@ -341,6 +391,8 @@ namespace TelreVo.Microsoft.Dynamics.Retail.RetailServerLibrary
                 return this._RetailFunctionalityProfileExt;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "7.5.1")]
+        private global::Microsoft.OData.Client.DataServiceQuery<TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.RetailFunctionalityProfileExt> _RetailFunctionalityProfileExt;
         #endregion
         #region AddTo Methods
         /// <summary>

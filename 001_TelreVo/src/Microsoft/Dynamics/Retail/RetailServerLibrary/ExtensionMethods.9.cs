@@ -15,7 +15,7 @@ namespace TelreVo.Microsoft.Dynamics.Retail.RetailServerLibrary
     /// DataServiceActionQuery. Choosing the wrong wrapper makes result materialization fail at
     /// execution time, not at compile time.
     /// </summary>
-    public static class ExtensionMethods
+    public static partial class ExtensionMethods
     {
         /// <summary>
         /// OriginalName keeps the server-side operation name attached to the member, so the C#

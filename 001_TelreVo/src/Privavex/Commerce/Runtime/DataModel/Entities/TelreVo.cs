@@ -1,7 +1,7 @@
 namespace TelreVo.Privavex.Commerce.Runtime.DataModel.Entities
 {
     using System;
-    using Microsoft.OData.Client;
+    using global::Microsoft.OData.Client;
     
     /// <summary>
     /// There are no comments for StartingAmountTransSingle in the schema.

@@ -1,10 +1,10 @@
 namespace TelreVo.Proxy.Dynamics365.Microsoft.Dynamics.DataEntities
 {
     /// <summary>
-    /// There are no comments for Microsoft.Dynamics.DataEntities.BSRetailLoyaltyOtherActivityTypeType in the schema.
+    /// There are no comments for Microsoft.Dynamics.DataEntities.TorlaTixLoyaltyOtherActivityTypeType in the schema.
     /// </summary>
-    [global::Microsoft.OData.Client.OriginalNameAttribute("BSRetailLoyaltyOtherActivityTypeType")]
-    public enum BSRetailLoyaltyOtherActivityTypeType
+    [global::Microsoft.OData.Client.OriginalNameAttribute("TorlaTixLoyaltyOtherActivityTypeType")]
+    public enum TorlaTixLoyaltyOtherActivityTypeType
     {
         /// <summary>
         /// There are no comments for Common in the schema.
@@ -24,10 +24,10 @@ namespace TelreVo.Proxy.Dynamics365.Microsoft.Dynamics.DataEntities
     }
     
     /// <summary>
-    /// There are no comments for Microsoft.Dynamics.DataEntities.BSRetailRewardType in the schema.
+    /// There are no comments for Microsoft.Dynamics.DataEntities.TorlaTixRewardType in the schema.
     /// </summary>
-    [global::Microsoft.OData.Client.OriginalNameAttribute("BSRetailRewardType")]
-    public enum BSRetailRewardType
+    [global::Microsoft.OData.Client.OriginalNameAttribute("TorlaTixRewardType")]
+    public enum TorlaTixRewardType
     {
         /// <summary>
         /// There are no comments for Amount in the schema.

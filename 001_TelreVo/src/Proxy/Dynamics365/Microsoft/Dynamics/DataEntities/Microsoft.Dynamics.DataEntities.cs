@@ -5,7 +5,7 @@ namespace TelreVo.Proxy.Dynamics365.Microsoft.Dynamics.DataEntities
     using global::Microsoft.OData.Client;
     
     /// <summary>
-    /// There are no comments for Microsoft.Dynamics.DataEntities.BSRetailLoyaltyCardRewardPointTransaction in the schema.
+    /// There are no comments for Microsoft.Dynamics.DataEntities.TorlaTixLoyaltyCardRewardPointTransaction in the schema.
     /// </summary>
     /// <KeyProperties>
     /// LoyaltyTransactionLineNumber
@@ -18,9 +18,9 @@ namespace TelreVo.Proxy.Dynamics365.Microsoft.Dynamics.DataEntities
     /// CardNumber
     /// </KeyProperties>
     [Key("LoyaltyTransactionLineNumber", "OperatingUnitNumber", "Terminal", "TransactionNumber", "LoyaltyTransactionCompany", "SalesOrderId", "AdjustmentId", "CardNumber")]
-    [EntitySet("BSRetailLoyaltyCardRewardPointTransactions")]
-    [OriginalName("BSRetailLoyaltyCardRewardPointTransaction")]
-    public class BSRetailLoyaltyCardRewardPointTransaction : BaseEntityType, INotifyPropertyChanged
+    [EntitySet("TorlaTixLoyaltyCardRewardPointTransactions")]
+    [OriginalName("TorlaTixLoyaltyCardRewardPointTransaction")]
+    public class TorlaTixLoyaltyCardRewardPointTransaction : BaseEntityType, INotifyPropertyChanged
     {
         /// <summary>
         /// Create a new resource.
@@ -41,14 +41,14 @@ namespace TelreVo.Proxy.Dynamics365.Microsoft.Dynamics.DataEntities
         /// <param name="remaining">Initial value of Remaining.</param>
         /// <param name="retailTransactionSalesTransLineNum">Initial value of RetailTransactionSalesTransLineNum.</param>
         /// <param name="entryDate">Initial value of EntryDate.</param>
-        public static BSRetailLoyaltyCardRewardPointTransaction CreateBSRetailLoyaltyCardRewardPointTransaction(decimal loyaltyTransactionLineNumber, string operatingUnitNumber, string terminal, string transactionNumber, string loyaltyTransactionCompany, string salesOrderId, string adjustmentId, string cardNumber, decimal salesLineLineNum, decimal rewardPointAmountQty, System.DateTimeOffset expirationDate, System.DateTimeOffset startDate, int entryTime, decimal remaining, decimal retailTransactionSalesTransLineNum, System.DateTimeOffset entryDate)
+        public static TorlaTixLoyaltyCardRewardPointTransaction CreateTorlaTixLoyaltyCardRewardPointTransaction(decimal loyaltyTransactionLineNumber, string operatingUnitNumber, string terminal, string transactionNumber, string loyaltyTransactionCompany, string salesOrderId, string adjustmentId, string cardNumber, decimal salesLineLineNum, decimal rewardPointAmountQty, System.DateTimeOffset expirationDate, System.DateTimeOffset startDate, int entryTime, decimal remaining, decimal retailTransactionSalesTransLineNum, System.DateTimeOffset entryDate)
         {
             // Only the eight key properties and the non-nullable value-type properties are passed
             // in. Every other property keeps its default, which is null for the strings and the
             // nullable enums. Each assignment runs through its setter and calls OnPropertyChanged,
             // but no handler is attached yet, so nothing is observed. The key strings are not
             // checked, so null or empty values pass through as given.
-            return new BSRetailLoyaltyCardRewardPointTransaction
+            return new TorlaTixLoyaltyCardRewardPointTransaction
             {
                 LoyaltyTransactionLineNumber = loyaltyTransactionLineNumber,
                 OperatingUnitNumber = operatingUnitNumber,
@@ -684,31 +684,31 @@ namespace TelreVo.Proxy.Dynamics365.Microsoft.Dynamics.DataEntities
         }
     }
     /// <summary>
-    /// Single object wrapper for BSRetailDiscountUsedCoupon
+    /// Single object wrapper for TorlaTixDiscountUsedCoupon
     /// </summary>
-    [global::Microsoft.OData.Client.OriginalNameAttribute("BSRetailDiscountUsedCouponSingle")]
-    public class BSRetailDiscountUsedCouponSingle : global::Microsoft.OData.Client.DataServiceQuerySingle<BSRetailDiscountUsedCoupon>
+    [global::Microsoft.OData.Client.OriginalNameAttribute("TorlaTixDiscountUsedCouponSingle")]
+    public class TorlaTixDiscountUsedCouponSingle : global::Microsoft.OData.Client.DataServiceQuerySingle<TorlaTixDiscountUsedCoupon>
     {
         /// <summary>
-        /// Initialize a new BSRetailDiscountUsedCouponSingle object.
+        /// Initialize a new TorlaTixDiscountUsedCouponSingle object.
         /// </summary>
-        public BSRetailDiscountUsedCouponSingle(global::Microsoft.OData.Client.DataServiceContext context, string path)
+        public TorlaTixDiscountUsedCouponSingle(global::Microsoft.OData.Client.DataServiceContext context, string path)
             : 
                 base(context, path)
         {
         }
         /// <summary>
-        /// Initialize a new BSRetailDiscountUsedCouponSingle object.
+        /// Initialize a new TorlaTixDiscountUsedCouponSingle object.
         /// </summary>
-        public BSRetailDiscountUsedCouponSingle(global::Microsoft.OData.Client.DataServiceContext context, string path, bool isComposable)
+        public TorlaTixDiscountUsedCouponSingle(global::Microsoft.OData.Client.DataServiceContext context, string path, bool isComposable)
             : 
                 base(context, path, isComposable)
         {
         }
         /// <summary>
-        /// Initialize a new BSRetailDiscountUsedCouponSingle object.
+        /// Initialize a new TorlaTixDiscountUsedCouponSingle object.
         /// </summary>
-        public BSRetailDiscountUsedCouponSingle(global::Microsoft.OData.Client.DataServiceQuerySingle<BSRetailDiscountUsedCoupon> query)
+        public TorlaTixDiscountUsedCouponSingle(global::Microsoft.OData.Client.DataServiceQuerySingle<TorlaTixDiscountUsedCoupon> query)
             : 
                 base(query)
         {
