@@ -190,7 +190,7 @@ namespace TelreVo.Proxy.Retail
         public async Task<IEnumerable<OrgUnitLocation>> GetStoresBySearchCriteria(OrgUnitLocationSearchCriteria criteria, int skip, int top)
         {
             return await this.ODataClient.For<OrgUnit>().Action("Microsoft.Dynamics.Retail.RetailServerLibrary.SearchOrgUnitLocations")
-                 .Set(new { orgUnitSearchCriteria = criteria })
+                 .Set(new { orgUnitLocationSearchCriteria = criteria })
                  .Top(top).Skip(skip).ExecuteAsArrayAsync<OrgUnitLocation>();
         }
 
@@ -270,7 +270,7 @@ namespace TelreVo.Proxy.Retail
         {
             return await this.ODataClient.Unbound()
                  .Action("BSGetLoyaltyCard")
-                 .Set(new { loyaltyCardId })
+                 .Set(new { cardNumber = loyaltyCardId })
                  .ExecuteAsSingleAsync<LoyaltyCard>();
         }
 
@@ -320,7 +320,7 @@ namespace TelreVo.Proxy.Retail
 
             return await this.ODataClient.For<Customer>()
                 .Action("Microsoft.Dynamics.Retail.RetailServerLibrary.SearchByFields")
-                .Set(new { criteria = searchCriteria })
+                .Set(new { CustomerSearchByFieldCriteria = searchCriteria })
                 .Top(100)
                 .ExecuteAsArrayAsync<GlobalCustomer>();
         }
@@ -393,10 +393,10 @@ namespace TelreVo.Proxy.Retail
                 client.DefaultRequestHeaders.Add("AppSessionId", sessionId.ToString());
                 client.DefaultRequestHeaders.Add("UserSessionId", sessionId.ToString());
                 // StringEnumConverter writes enum members of CustomerStore by name instead of by
-                // number. The body has the form {"storeNumbers":[...]}.
+                // number. The body has the form {"customerStores":[...]}.
                 var strJson = JsonConvert.SerializeObject(new
                 {
-                    storeNumbers = customerStores
+                    customerStores = customerStores
                 }, new StringEnumConverter());
 
                 var request = new HttpRequestMessage(HttpMethod.Post, requestUri)
@@ -435,7 +435,7 @@ namespace TelreVo.Proxy.Retail
             // Nothing is returned. Only a failed request signals that the points were not posted.
             await this.ODataClient.For<Customer>()
             .Action("Microsoft.Dynamics.Retail.RetailServerLibrary.PostNonTransactionalActivityLoyaltyPoints")
-            .Set(new { loyaltyCardId, channelId, affiliationId, activityId }).ExecuteAsync();
+            .Set(new { loyaltyCardId, channelId, affiliationId, activityTypeId = activityId }).ExecuteAsync();
         }
         /// <summary>
         /// Gets brand legal entities.
