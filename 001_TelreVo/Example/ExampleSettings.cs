@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Threading.Tasks;
+using global::Microsoft.IdentityModel.Clients.ActiveDirectory;
 using Newtonsoft.Json.Linq;
 using TelreVo.DataModel;
 
@@ -26,6 +27,18 @@ namespace TelreVo.Example
                 (string)s["ActiveDirectoryClientAppId"], (string)s["ActiveDirectoryClientAppSecret"],
                 Guid.NewGuid(),
                 new AzureFunctionsProxyClientParams((string)s["HtmlToPdfFunctionUrl"], (string)s["StoreInfoUrl"])));
+        }
+
+        /// <summary>
+        /// DynamicsProxyClient is built from a D365 token that the caller acquires (its CreateAsync passes no credentials).
+        /// </summary>
+        public static async Task<DynamicsProxyClient> CreateDynamicsClientAsync()
+        {
+            var s = Load();
+            var token = await new AuthenticationContext((string)s["ActiveDirectoryTenant"], false).AcquireTokenAsync(
+                (string)s["ActiveDirectoryResource"],
+                new ClientCredential((string)s["ActiveDirectoryClientAppId"], (string)s["ActiveDirectoryClientAppSecret"]));
+            return new DynamicsProxyClient((string)s["DynamicsUri"], (string)s["InternalShopId"], token.AccessToken);
         }
     }
 }

@@ -20,13 +20,16 @@ namespace TelreVo.Example
             if (args.Length == 0)
             {
                 Console.WriteLine("usage: Example CALL [ARG ...]; calls: " + string.Join(", ",
-                    typeof(CommerceProxyClient).GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).Select(m => m.Name).Distinct()));
+                    new[] { typeof(CommerceProxyClient), typeof(DynamicsProxyClient), typeof(TypedContextCalls) }
+                        .SelectMany(t => t.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)).Select(m => m.Name).Distinct()));
                 return 2;
             }
 
             try
             {
-                var client = await ExampleSettings.CreateClientAsync();
+                object client = Calls(typeof(CommerceProxyClient), args[0]) ? await ExampleSettings.CreateClientAsync() :
+                    Calls(typeof(DynamicsProxyClient), args[0]) ? await ExampleSettings.CreateDynamicsClientAsync() :
+                    (object)await TypedContextCalls.CreateAsync();
                 var result = await Invoke(client, args[0], args.Skip(1).ToArray());
                 if (result is Stream stream)
                 {
@@ -48,6 +51,11 @@ namespace TelreVo.Example
                 Console.Error.WriteLine("error: " + e.Message);
                 return 1;
             }
+        }
+
+        private static bool Calls(Type type, string name)
+        {
+            return type.GetMethods().Any(m => m.Name.Equals(name, StringComparison.OrdinalIgnoreCase));
         }
 
         /// <summary>

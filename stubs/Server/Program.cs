@@ -97,6 +97,8 @@ app.MapPost("/{tenant}/oauth2/token", async (string tenant, HttpRequest req) =>
 });
 
 app.MapRetail(db, tokens);
+app.MapD365(db, tokens);
+app.MapFunctions(db);
 
 app.Run();
 

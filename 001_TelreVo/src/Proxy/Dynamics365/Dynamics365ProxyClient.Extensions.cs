@@ -148,7 +148,7 @@ namespace TelreVo.Proxy.Dynamics365
 
         public async Task<IEnumerable<TorlaTixChannelBusinessGroupChannel>> GetRetailChannelBusinessGroupChannels(int top, int skip, string groupId)
         {
-            var today = DateTimeOffset.Now;
+            var today = new DateTimeOffset(DateTime.Today);
             // Only channels whose ValidTo is today or later; channels that have expired are
             // excluded.
             var query = Resources
@@ -164,7 +164,7 @@ namespace TelreVo.Proxy.Dynamics365
 
         public async Task<IEnumerable<TorlaTixChannelBusinessGroupChannel>> SearchRetailChannelsByGroupId(int top, int skip, string groupId, string searchString)
         {
-            var today = DateTimeOffset.Now;
+            var today = new DateTimeOffset(DateTime.Today);
             // Same filters as GetRetailChannelBusinessGroupChannels plus a StoreName equality test
             // against the value wrapped in asterisks, sent as a literal in the query.
             var query = Resources
