@@ -21,16 +21,17 @@ public static class D365
     };
 
     /// <summary>A property: Type is String, Int32, Int64, Decimal, DateTimeOffset, Guid or an enum name.</summary>
-    private sealed record Prop(string Name, string Type, bool Nullable);
+    internal sealed record Prop(string Name, string Type, bool Nullable);
 
-    private sealed record Entity(string Set, string Type, string[] Keys, Prop[] Props, Func<Db, IEnumerable<JsonObject>> Rows)
+    /// <summary>An entity set and its type; Namespace is the type's (this service's unless another area defines the entity).</summary>
+    internal sealed record Entity(string Set, string Type, string[] Keys, Prop[] Props, Func<Db, IEnumerable<JsonObject>> Rows, string Namespace = Ns)
     {
         public Prop Find(string name) => Props.FirstOrDefault(p => p.Name == name)
-            ?? throw StubError.BadRequest($"Could not find a property named '{name}' on type '{Ns}.{Type}'.");
+            ?? throw StubError.BadRequest($"Could not find a property named '{name}' on type '{Namespace}.{Type}'.");
     }
 
     /// <summary>Properties as "Name[:Type[?]]": strings are nullable, value types only with "?", keys never.</summary>
-    private static Entity Def(string set, string type, string keys, string props, Func<Db, IEnumerable<JsonObject>> rows)
+    internal static Entity Def(string set, string type, string keys, string props, Func<Db, IEnumerable<JsonObject>> rows, string ns = Ns)
     {
         var keyList = keys.Split(',');
         return new Entity(set, type, keyList, props.Split(',').Select(spec =>
@@ -39,7 +40,7 @@ public static class D365
             string t = parts.Length > 1 ? parts[1] : "String";
             bool nullable = !keyList.Contains(parts[0]) && (t == "String" || t.EndsWith('?'));
             return new Prop(parts[0], t.TrimEnd('?'), nullable);
-        }).ToArray(), rows);
+        }).ToArray(), rows, ns);
     }
 
     private static readonly Entity[] Entities =
@@ -490,7 +491,11 @@ public static class D365
     /// <summary>A parsed expression: its type (String, Number, Boolean, DateTimeOffset, Guid, Null or an enum name) and evaluator.</summary>
     private sealed record Node(string Type, Func<JsonObject, object> Eval, bool Literal = false);
 
-    private static Func<JsonObject, bool> Filter(Entity e, string text)
+    /// <summary>
+    /// The test of a $filter expression on rows of the entity (shaped: members named and typed as
+    /// its properties). Also used by the Retail stand-in for its entity sets.
+    /// </summary>
+    internal static Func<JsonObject, bool> Filter(Entity e, string text)
     {
         var parser = new FilterParser(e, Tokenize(text), text);
         var node = parser.Parse();

@@ -198,11 +198,20 @@ public static class Stub
             ["timestamp"] = DateTimeOffset.UtcNow.ToString("yyyy-MM-dd HH:mm:ss'Z'", CultureInfo.InvariantCulture),
         }, status);
 
-    /// <summary>An OData collection <c>{"value":[...]}</c> of copies of the items, paged by $skip and $top.</summary>
-    public static IResult Collection(HttpRequest req, IEnumerable<JsonNode> items)
+    /// <summary>
+    /// An OData collection <c>{"value":[...]}</c> of copies of the items, paged by $skip and $top,
+    /// with that <c>@odata.context</c> first when one is given.
+    /// </summary>
+    public static IResult Collection(HttpRequest req, IEnumerable<JsonNode> items, string context = null)
     {
         int skip = QueryInt(req, "$skip") ?? 0, top = QueryInt(req, "$top") ?? int.MaxValue;
-        return Json(new JsonObject { ["value"] = new JsonArray(items.Skip(skip).Take(top).Select(i => i?.DeepClone()).ToArray()) });
+        var answer = new JsonObject();
+        if (context != null)
+        {
+            answer["@odata.context"] = context;
+        }
+        answer["value"] = new JsonArray(items.Skip(skip).Take(top).Select(i => i?.DeepClone()).ToArray());
+        return Json(answer);
     }
 
     private static int? QueryInt(HttpRequest req, string name)
@@ -345,27 +354,100 @@ public static class Stub
     }
 
     /// <summary>
-    /// A minimal OData v4 CSDL document: one schema with the entity types, one with the container
-    /// and its entity sets. Each set is (set name, type name, key, properties as "Name:Edm.Type").
+    /// A minimal OData v4 CSDL document: one schema with the structured types (entity types when
+    /// they have a key, complex types otherwise), one with the actions and the container (entity
+    /// sets and action imports). Type names without a namespace ("LoyaltyCard",
+    /// "Collection(Address)") are in the type namespace; see <see cref="EdmType"/> for properties.
     /// </summary>
     public static string Edmx(string typeNamespace, string containerNamespace, string containerName,
-        params (string Set, string Type, string Key, string[] Properties)[] sets)
+        IEnumerable<EdmType> types, IEnumerable<(string Set, string Type)> sets, IEnumerable<EdmAction> actions = null)
     {
         XNamespace edmx = "http://docs.oasis-open.org/odata/ns/edmx", edm = "http://docs.oasis-open.org/odata/ns/edm";
-        var types = new XElement(edm + "Schema", new XAttribute("Namespace", typeNamespace),
-            sets.Select(s => new XElement(edm + "EntityType", new XAttribute("Name", s.Type),
-                new XElement(edm + "Key", new XElement(edm + "PropertyRef", new XAttribute("Name", s.Key))),
-                s.Properties.Select(p => p.Split(':')).Select(p => new XElement(edm + "Property",
-                    new XAttribute("Name", p[0]), new XAttribute("Type", p[1]),
-                    p[0] == s.Key ? new XAttribute("Nullable", "false") : null)))));
-        var container = new XElement(edm + "Schema", new XAttribute("Namespace", containerNamespace),
+        string Qualify(string type) =>
+            type.StartsWith("Collection(", StringComparison.Ordinal) ? $"Collection({Qualify(type[11..^1])})"
+            : type.Contains('.') ? type : typeNamespace + "." + type;
+        actions = actions?.ToList() ?? new List<EdmAction>();
+        var typeSchema = new XElement(edm + "Schema", new XAttribute("Namespace", typeNamespace),
+            types.Select(t => new XElement(edm + (t.Key == null ? "ComplexType" : "EntityType"), new XAttribute("Name", t.Name),
+                t.Key == null ? null : new XElement(edm + "Key", new XElement(edm + "PropertyRef", new XAttribute("Name", t.Key))),
+                t.Props.Select(p => new XElement(edm + "Property",
+                    new XAttribute("Name", p.Name), new XAttribute("Type", Qualify(p.Type)),
+                    p.Nullable && p.Name != t.Key ? null : new XAttribute("Nullable", "false"))))));
+        var containerSchema = new XElement(edm + "Schema", new XAttribute("Namespace", containerNamespace),
+            actions.Select(a => new XElement(edm + "Action", new XAttribute("Name", a.Name),
+                a.Parameters.Select(p => p.Split(':')).Select(p => new XElement(edm + "Parameter",
+                    new XAttribute("Name", p[0]), new XAttribute("Type", Qualify(p[1])))),
+                a.ReturnType == null ? null : new XElement(edm + "ReturnType", new XAttribute("Type", Qualify(a.ReturnType))))),
             new XElement(edm + "EntityContainer", new XAttribute("Name", containerName),
-                sets.Select(s => new XElement(edm + "EntitySet", new XAttribute("Name", s.Set),
-                    new XAttribute("EntityType", typeNamespace + "." + s.Type)))));
+                sets.Select(s => new XElement(edm + "EntitySet", new XAttribute("Name", s.Set), new XAttribute("EntityType", Qualify(s.Type)))),
+                actions.Select(a => new XElement(edm + "ActionImport", new XAttribute("Name", a.Name),
+                    new XAttribute("Action", containerNamespace + "." + a.Name)))));
         var doc = new XDocument(new XElement(edmx + "Edmx", new XAttribute("Version", "4.0"),
             new XAttribute(XNamespace.Xmlns + "edmx", edmx.NamespaceName),
-            new XElement(edmx + "DataServices", types, container)));
+            new XElement(edmx + "DataServices", typeSchema, containerSchema)));
         return "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n" + doc.Root;
+    }
+
+    /// <summary>
+    /// The value in the form of a declared type (see <see cref="Edmx"/>): objects of a structured type
+    /// keep only its declared properties (recursively, in declared order), collections only the items
+    /// that fit, scalars their Edm JSON form. Null when the value does not fit the type.
+    /// </summary>
+    public static JsonNode Shape(JsonNode value, string type, IReadOnlyDictionary<string, EdmType> types)
+    {
+        if (value == null)
+        {
+            return null;
+        }
+        if (type.StartsWith("Collection(", StringComparison.Ordinal))
+        {
+            string itemType = type[11..^1];
+            return value is JsonArray items
+                ? new JsonArray(items.Select(i => Shape(i, itemType, types)).Where(i => i != null).ToArray())
+                : null;
+        }
+        decimal? n = Num(value);
+        switch (type)
+        {
+            case "Edm.String":
+                return value is JsonValue ? Str(value) : null;
+            case "Edm.Int32":
+                return n is decimal i32 && i32 == decimal.Truncate(i32) && i32 >= int.MinValue && i32 <= int.MaxValue ? (int)i32 : null;
+            case "Edm.Int64":
+                return n is decimal i64 && i64 == decimal.Truncate(i64) && i64 >= long.MinValue && i64 <= long.MaxValue ? (long)i64 : null;
+            case "Edm.Decimal":
+                return n;
+            case "Edm.Double":
+                return n is decimal d ? (double)d : null;
+            case "Edm.Boolean":
+                return value is JsonValue v && v.TryGetValue(out bool b) ? b : null;
+            case "Edm.DateTimeOffset":
+                return DateTimeOffset.TryParse(Str(value), CultureInfo.InvariantCulture, DateTimeStyles.AssumeUniversal, out var when)
+                    ? when.ToString("yyyy-MM-dd'T'HH:mm:ss.FFFFFFFzzz", CultureInfo.InvariantCulture) : null;
+        }
+        string name = type.Contains('.') ? type[(type.LastIndexOf('.') + 1)..] : type;
+        if (!types.TryGetValue(name, out var structured))
+        {
+            throw new InvalidOperationException($"Type '{type}' is not declared.");
+        }
+        if (value is not JsonObject source)
+        {
+            return null;
+        }
+        var result = new JsonObject();
+        foreach (var p in structured.Props)
+        {
+            if (!source.TryGetPropertyValue(p.Name, out var member))
+            {
+                continue;
+            }
+            var shaped = Shape(member, p.Type, types);
+            if (shaped != null || (p.Nullable && !p.IsCollection))
+            {
+                result[p.Name] = shaped;
+            }
+        }
+        return result;
     }
 
     /// <summary>The first folder of that name holding localhost.crt, in any start folder or its parents.</summary>
@@ -385,3 +467,34 @@ public static class Stub
         return null;
     }
 }
+
+/// <summary>
+/// A structured type of a CSDL document: an entity type when Key is given, else a complex type.
+/// Properties are "Name:Type" ("Email:Edm.String", "Addresses:Collection(Address)"); a type
+/// ending in '!' is not nullable ("CustomerTypeValue:Edm.Int32!"), nor is the key.
+/// </summary>
+public sealed class EdmType
+{
+    public EdmType(string name, string key, params string[] properties)
+    {
+        Name = name;
+        Key = key;
+        Props = properties.Select(p => p.Split(':', 2)).Select(p => new EdmProperty(p[0], p[1].TrimEnd('!'), !p[1].EndsWith('!') && p[0] != key)).ToArray();
+    }
+
+    public string Name { get; }
+    public string Key { get; }
+    public EdmProperty[] Props { get; }
+}
+
+/// <summary>A property of an <see cref="EdmType"/>: Type as written in the CSDL, short names unqualified.</summary>
+public sealed record EdmProperty(string Name, string Type, bool Nullable)
+{
+    public bool IsCollection => Type.StartsWith("Collection(", StringComparison.Ordinal);
+
+    /// <summary>The item type of a collection, else the type.</summary>
+    public string ItemType => IsCollection ? Type[11..^1] : Type;
+}
+
+/// <summary>An unbound action with its action import: parameters as "name:Type", ReturnType null for none.</summary>
+public sealed record EdmAction(string Name, string ReturnType, params string[] Parameters);

@@ -7,17 +7,59 @@ public static class Retail
 {
     private const string RSL = "Microsoft.Dynamics.Retail.RetailServerLibrary.";
     private const string DefaultProgramKey = "BS_DEFAULTLOYALTYAPPLOYALTYPROGRAM", RewardPointIdsKey = "BS_DEFAULTLOYALTYAPPREWARDPOINTIDS";
+    private const string DataModel = "Microsoft.Dynamics.Commerce.Runtime.DataModel";
     private static readonly string[] StoreTypes = { "Favourite", "Pickup", "SignUp" };
+
+    /// <summary>
+    /// The types of $metadata, and the shape of the answers that typed clients read (the generated
+    /// CommerceContext): only properties that its classes also have, as it rejects unknown ones.
+    /// </summary>
+    private static readonly EdmType[] Types =
+    {
+        new("Customer", "AccountNumber", "AccountNumber:Edm.String", "FirstName:Edm.String", "LastName:Edm.String", "Email:Edm.String",
+            "Language:Edm.String", "CustomerTypeValue:Edm.Int32!", "Addresses:Collection(Address)", "ExtensionProperties:Collection(CommerceProperty)"),
+        new("OrgUnit", "OrgUnitNumber", "OrgUnitNumber:Edm.String", "Name:Edm.String", "RecordId:Edm.Int64", "OrgUnitFullAddress:Edm.String"),
+        new("Address", null, "Name:Edm.String", "RecordId:Edm.Int64", "Street:Edm.String", "StreetNumber:Edm.String", "City:Edm.String",
+            "ZipCode:Edm.String", "ThreeLetterISORegionName:Edm.String", "Phone:Edm.String", "Email:Edm.String", "AddressTypeValue:Edm.Int32",
+            "IsPrimary:Edm.Boolean", "ExtensionProperties:Collection(CommerceProperty)"),
+        new("LoyaltyCard", null, "CardNumber:Edm.String", "CustomerAccount:Edm.String", "CardTenderTypeValue:Edm.Int32!",
+            "LoyaltyGroups:Collection(LoyaltyGroup)", "RewardPoints:Collection(LoyaltyRewardPoint)", "ExtensionProperties:Collection(CommerceProperty)"),
+        new("LoyaltyGroup", null, "Name:Edm.String", "HighestActiveLoyaltyCardTier:Edm.Int64!",
+            "LoyaltyCardTiers:Collection(LoyaltyCardTier)", "LoyaltyTiers:Collection(LoyaltyTier)"),
+        new("LoyaltyCardTier", null, "RecordId:Edm.Int64!", "LoyaltyTierRecordId:Edm.Int64!"),
+        new("LoyaltyTier", null, "RecordId:Edm.Int64!", "TierId:Edm.String", "Description:Edm.String"),
+        new("LoyaltyRewardPoint", null, "RewardPointId:Edm.String", "ActivePoints:Edm.Decimal"),
+        new("CommerceProperty", null, "Key:Edm.String", "Value:CommercePropertyValue"),
+        new("CommercePropertyValue", null, "StringValue:Edm.String", "IntegerValue:Edm.Int32", "DecimalValue:Edm.Decimal",
+            "DateTimeOffsetValue:Edm.DateTimeOffset"),
+    };
+
+    private static readonly Dictionary<string, EdmType> TypesByName = Types.ToDictionary(t => t.Name);
+
+    private static readonly (string Set, string Type)[] Sets = { ("Customers", "Customer"), ("OrgUnits", "OrgUnit") };
+
+    private static readonly EdmAction[] Actions = { new("BSGetLoyaltyCard", "LoyaltyCard", "cardNumber:Edm.String") };
+
+    /// <summary>The Customers set for $filter (evaluated by the D365 stand-in's parser): the scalar properties of Customer.</summary>
+    private static readonly D365.Entity CustomerFilter = FilterEntity("Customers", TypesByName["Customer"]);
+
+    private static readonly string Metadata = Edmx(DataModel, RSL.TrimEnd('.'), "CommerceContext", Types, Sets, Actions);
 
     public static void MapRetail(this WebApplication app, Db db, Tokens tokens)
     {
-        app.MapGet("/Commerce/$metadata", () => Results.Text(Edmx(
-            "Microsoft.Dynamics.Commerce.Runtime.DataModel", "Microsoft.Dynamics.Retail.RetailServerLibrary", "CommerceContext",
-            ("Customers", "Customer", "AccountNumber", new[] { "AccountNumber:Edm.String", "FirstName:Edm.String", "LastName:Edm.String", "Email:Edm.String", "Phone:Edm.String", "Language:Edm.String", "CustomerTypeValue:Edm.Int32" }),
-            ("OrgUnits", "OrgUnit", "OrgUnitNumber", new[] { "OrgUnitNumber:Edm.String", "Name:Edm.String", "RecordId:Edm.Int64", "OrgUnitFullAddress:Edm.String" })),
-            "application/xml"));
+        app.MapGet("/Commerce/$metadata", (HttpResponse response) =>
+        {
+            response.Headers["OData-Version"] = "4.0";
+            return Results.Text(Metadata, "application/xml");
+        });
 
-        var g = app.MapGroup("/Commerce").RequireBearer(tokens);
+        var g = app.MapGroup("/Commerce");
+        g.AddEndpointFilter(async (ctx, next) =>
+        {
+            ctx.HttpContext.Response.Headers["OData-Version"] = "4.0";
+            return await next(ctx);
+        });
+        g.RequireBearer(tokens);
 
         // ---- org units / channels ----
         g.MapPost("/OrgUnits/" + RSL + "GetOrgUnitConfiguration", (HttpRequest r) =>
@@ -96,6 +138,29 @@ public static class Retail
                     string value = Str(gc, t.Member) ?? "";
                     return t.Exact ? Same(value, t.Term) : value.Contains(t.Term, StringComparison.OrdinalIgnoreCase);
                 })).ToList());
+            }
+        });
+
+        // The Customers entity set, by $filter (on the scalar properties), $skip and $top.
+        g.MapGet("/Customers", (HttpRequest r) =>
+        {
+            foreach (var (name, values) in r.Query.Where(q => q.Key.StartsWith('$')))
+            {
+                if (!new[] { "$filter", "$skip", "$top" }.Contains(name, StringComparer.OrdinalIgnoreCase))
+                {
+                    throw StubError.BadRequest($"The query option '{name}' is not supported by this service.");
+                }
+                if (values.Count > 1)
+                {
+                    throw StubError.BadRequest($"Query option '{name}' was specified more than once, but it must be specified at most once.");
+                }
+            }
+            string filter = r.Query["$filter"];
+            var test = string.IsNullOrWhiteSpace(filter) ? (_ => true) : D365.Filter(CustomerFilter, filter);
+            lock (db)
+            {
+                return Collection(r, db.Items("Customers").Select(c => (JsonObject)Shape(c, "Customer", TypesByName)).Where(test).ToList(),
+                    Root(r) + "$metadata#Customers");
             }
         });
 
@@ -297,7 +362,10 @@ public static class Retail
             string number = Str(await Body(r), "cardNumber");
             lock (db)
             {
-                return Json(CardView(db, db.Find("LoyaltyCards", "CardNumber", number) ?? throw StubError.NotFound($"No loyalty card '{number}'.")));
+                var card = CardView(db, db.Find("LoyaltyCards", "CardNumber", number) ?? throw StubError.NotFound($"No loyalty card '{number}'."));
+                var answer = (JsonObject)Shape(card, "LoyaltyCard", TypesByName);
+                answer.Insert(0, "@odata.context", Root(r) + "$metadata#" + DataModel + ".LoyaltyCard");
+                return Json(answer);
             }
         });
 
@@ -355,6 +423,20 @@ public static class Retail
     }
 
     private static bool Same(string a, string b) => string.Equals(a, b, StringComparison.OrdinalIgnoreCase);
+
+    private static string Root(HttpRequest r) => $"{r.Scheme}://{r.Host}{r.PathBase}/Commerce/";
+
+    /// <summary>The entity set of a type for D365.Filter: its scalar properties that the filter parser knows.</summary>
+    private static D365.Entity FilterEntity(string set, EdmType type)
+    {
+        var kinds = new Dictionary<string, string>
+        {
+            ["Edm.String"] = "String", ["Edm.Int32"] = "Int32", ["Edm.Int64"] = "Int64", ["Edm.Decimal"] = "Decimal",
+            ["Edm.DateTimeOffset"] = "DateTimeOffset", ["Edm.Guid"] = "Guid",
+        };
+        return D365.Def(set, type.Name, type.Key, string.Join(",", type.Props.Where(p => kinds.ContainsKey(p.Type))
+            .Select(p => $"{p.Name}:{kinds[p.Type]}{(p.Nullable ? "?" : "")}")), null, DataModel);
+    }
 
     private static string FullAddress(JsonObject ch) =>
         $"{Str(ch, "Street")} {Str(ch, "StreetNumber")}\n{Str(ch, "ZipCode")} {Str(ch, "City")}\n{Str(ch, "CountryRegionId")}";

@@ -95,5 +95,15 @@ namespace TelreVo.Tests
 
             Assert.Equal(new[] { "S0002", "S0004" }, stores.StoreInformations.Select(s => s.StoreNumber).OrderBy(s => s));
         }
+
+        [Fact]
+        public async Task TheTypedRetailContextQueriesASetAndCallsAnAction()
+        {
+            var typed = await TypedContextCalls.CreateAsync();
+
+            Assert.Equal(new[] { "C0002", "C0003" }, (await typed.ContextCustomersByEmail("hansen.family@example.com")).Select(c => c.AccountNumber).OrderBy(a => a));
+            var card = (await typed.ContextLoyaltyCard("LC00001")).ToSimpleLoyaltyCard();
+            Assert.Equal("Silver", card.CurrentTierName);
+        }
     }
 }
