@@ -3,8 +3,6 @@ using Microsoft.Azure.Documents.Linq;
 using SyleFen.Helpers;
 using SyleFen.Helpers.Constants;
 using SyleFen.Models;
-using SyleFen.Services.PageService;
-using Plugin.DeviceInfo;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -41,5 +41,10 @@ namespace SyleFen.Services.AzureADB2C
 		public const string IosKeyChainGroup = "com.example.authentication";
 
         public static readonly string[] Scopes = {""};
+
+        /// <summary>
+        /// Where the sign-in page returns to: the app's own scheme, msal{ClientId}://auth.
+        /// </summary>
+        public static readonly string RedirectUri = $"msal{ClientId}://auth";
     }
 }

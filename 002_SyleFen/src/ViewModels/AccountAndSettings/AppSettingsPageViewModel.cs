@@ -6,6 +6,7 @@ using SyleFen.Resources;
 using SyleFen.Services.Api.Interfaces;
 using SyleFen.Services.Locations;
 using SyleFen.Services.Notifications;
+using Constants = SyleFen.Helpers.Constants;
 using Prism.Navigation;
 using Prism.Services;
 using Xamarin.CommunityToolkit.ObjectModel;
@@ -124,7 +125,7 @@ namespace SyleFen.ViewModels.AccountAndSettings
             _requestedForNotifications = false;
 
             var status = await _notificationConfigurationService.GetHasAllowedNotificationsWithTimeOut();
-            if (status == NotificationPermissionStatus.Granted)
+            if (status == PermissionStatus.Granted)
             {
                 await RegisterForNotifications();
             }
@@ -154,7 +155,7 @@ namespace SyleFen.ViewModels.AccountAndSettings
 
                     // A switch is shown on only when both the device permission and the saved
                     // backend preference allow it. If either one is off, the switch shows off.
-                    IsNotificationPermissionsEnabled = iosNotificationPermission == NotificationPermissionStatus.Granted && customerNotificationPermission;
+                    IsNotificationPermissionsEnabled = iosNotificationPermission == PermissionStatus.Granted && customerNotificationPermission;
 
                     var geoLocationPermissionAllowedStatus = await _locationService.HasPermission();
                     var customerGeoLocationPermission = customerData.EnableGeoLocation;
@@ -203,7 +204,7 @@ namespace SyleFen.ViewModels.AccountAndSettings
                 {
                     var status = await _notificationConfigurationService.GetHasAllowedNotificationsWithTimeOut();
 
-                    if (status == NotificationPermissionStatus.Granted)
+                    if (status == PermissionStatus.Granted)
                     {
                         await RegisterForNotifications();
                     }
@@ -301,7 +302,7 @@ namespace SyleFen.ViewModels.AccountAndSettings
         private async Task HandleEnablePushNotificationsIos()
         {
             var status = await _notificationConfigurationService.GetHasAllowedNotificationsWithTimeOut();
-            if (status == NotificationPermissionStatus.Granted)
+            if (status == PermissionStatus.Granted)
             {
                 await RegisterForNotifications();
             }

@@ -8,6 +8,7 @@ using SyleFen.Helpers.Events;
 using SyleFen.Models;
 using SyleFen.Resources;
 using SyleFen.Services.Api.Interfaces;
+using Constants = SyleFen.Helpers.Constants;
 using Prism.Events;
 using Prism.Navigation;
 using System;

@@ -6,6 +6,7 @@ using SyleFen.Services.Api.Interfaces;
 using SyleFen.Services.AzureADB2C;
 using SyleFen.Services.Notifications;
 using SyleFen.Services.PDF;
+using Constants = SyleFen.Helpers.Constants;
 using Prism.Navigation;
 using Xamarin.Essentials;
 using Xamarin.Forms;

@@ -4,7 +4,7 @@ using SyleFen.ViewModels.ImproveYourExperience;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using static SyleFen.Helpers.Constants;
+using SyleFen.Helpers.Constants;
 
 namespace SyleFen.Views.ImproveYourExperience
 {

@@ -5,7 +5,7 @@ using SyleFen.Views.Home;
 using Xamarin.Forms.Xaml;
 using SyleFen.Helpers;
 using Xamarin.Forms;
-using static SyleFen.Helpers.Constants;
+using SyleFen.Helpers.Constants;
 
 namespace SyleFen.Views.Menu
 {

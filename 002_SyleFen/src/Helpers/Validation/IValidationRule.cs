@@ -1,0 +1,12 @@
+namespace SyleFen.Helpers.Validation
+{
+    public interface IValidationRule<T>
+    {
+        /// <summary>
+        /// Shown when Validate fails.
+        /// </summary>
+        string Description { get; }
+
+        bool Validate(T value);
+    }
+}
