@@ -1,4 +1,4 @@
-// Stand-in for the Azure Functions StoreInformation and HtmlToPdf (routes under /api), written for this project's tests and example.
+// Stand-in for the Azure Functions StoreInformation, HtmlToPdf, GetSecrets and FetchMaintenanceData (routes under /api), written for this project's tests and example.
 using System.Globalization;
 using System.Text;
 using System.Text.Json.Nodes;
@@ -8,6 +8,38 @@ public static class Functions
 {
     public static void MapFunctions(this WebApplication app, Db db)
     {
+        // The app's settings: the general ones, and for a known slot also that Dynamics environment's.
+        // "{base}" in a value stands for this server's own address.
+        app.MapGet("/api/GetSecrets", (HttpRequest r) =>
+        {
+            var secrets = db.Root["AppSecrets"] as JsonObject;
+            RequireKey(r, Str(secrets, "GetSecretsFunctionKey"));
+            string slot = r.Query["slot"];
+            var answer = new JsonObject();
+            foreach (var part in new[] { secrets["General"], string.IsNullOrEmpty(slot) ? null : secrets["Slots"]?[slot] ?? throw StubError.NotFound($"No slot '{slot}'.") })
+            {
+                foreach (var (key, value) in (part as JsonObject) ?? new JsonObject())
+                {
+                    answer[key] = Str(value)?.Replace("{base}", $"{r.Scheme}://{r.Host}");
+                }
+            }
+            return Json(answer);
+        });
+
+        // Whether the app is under maintenance now: inside the seed's window, with its texts.
+        app.MapGet("/api/FetchMaintenanceData", (HttpRequest r) =>
+        {
+            var maintenance = db.Root["Maintenance"] as JsonObject;
+            RequireKey(r, Str(db.Root["AppSecrets"], "MaintenanceFunctionKey"));
+            var now = DateTimeOffset.UtcNow;
+            return Json(new JsonObject
+            {
+                ["IsUnderMaintenance"] = Date(maintenance, "From") <= now && now < Date(maintenance, "To"),
+                ["Title"] = Str(maintenance, "Title"),
+                ["Description"] = Str(maintenance, "Description"),
+            });
+        });
+
         // Stores whose record id or number (any case) is in ChannelRecIds or StoreNumbers, as a bare array.
         app.MapPost("/api/StoreInformation", async (HttpRequest r) =>
         {
@@ -218,6 +250,14 @@ public static class Functions
             offsets.ForEach(o => pdf.Append($"{o:D10} 00000 n \n"));
             pdf.Append($"trailer\n<< /Size {objects.Length + 1} /Root 1 0 R /Info 7 0 R >>\nstartxref\n{xref}\n%%EOF\n");
             return Encoding.Latin1.GetBytes(pdf.ToString());
+        }
+    }
+
+    private static void RequireKey(HttpRequest r, string key)
+    {
+        if (string.IsNullOrEmpty(key) || r.Query["code"] != key)
+        {
+            throw new StubError(401, "Unauthorized", "A valid function key (code) is required.");
         }
     }
 }
