@@ -7,6 +7,8 @@ namespace Xamarin.Essentials
     public static class DeviceInfo
     {
         public static DevicePlatform Platform => DevicePlatform.Create(DeviceStore.Settings.Device?.Platform ?? "Unknown");
+
+        public static Version Version => System.Version.Parse(DeviceStore.Settings.Device?.Version ?? "0.0");
     }
 
     /// <summary>A platform name, compared without regard to case.</summary>

@@ -31,7 +31,8 @@ namespace Xamarin.Essentials
             lock (DeviceStore.Gate) entries.Clear();
         }
 
-        internal static void Record(string entry)
+        /// <summary>Adds a request the device was asked for (the platform's services record theirs too).</summary>
+        public static void Record(string entry)
         {
             lock (DeviceStore.Gate)
             {
@@ -176,6 +177,7 @@ namespace Xamarin.Essentials
         internal sealed class DeviceSection
         {
             public string Platform { get; set; } = "Android";
+            public string Version { get; set; } = "13.0";
         }
 
         internal sealed class DisplaySettings
