@@ -8,7 +8,6 @@ using SyleFen.ViewModels;
 using SyleFen.ViewModels.AccountAndSettings;
 using SyleFen.ViewModels.Authentication;
 using SyleFen.ViewModels.Campaign;
-using SyleFen.ViewModels.Enums;
 using SyleFen.ViewModels.Home;
 using SyleFen.ViewModels.ImproveYourExperience;
 using SyleFen.ViewModels.Menu;

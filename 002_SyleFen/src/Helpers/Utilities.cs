@@ -120,6 +120,54 @@ namespace SyleFen.Helpers
         {
             return $"resource://SyleFen.Resources.Images.Flags.{language?.Trim().ToLowerInvariant()}.svg";
         }
+
+        static readonly Dictionary<string, string> languageCodes = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
+        {
+            { "English", "en" }, { "Danish", "da" }, { "Norwegian", "nb" }, { "Swedish", "sv" }, { "Finnish", "fi" },
+            { "German", "de" }, { "Dutch", "nl" }, { "French", "fr" }, { "Polish", "pl" }, { "Spanish", "es" }, { "Italian", "it" }
+        };
+
+        /// <summary>
+        /// The two-letter ISO code of a language name of the master data, for example "da" for
+        /// "Danish"; a name that is already a two-letter code is given back in lower case.
+        /// </summary>
+        public static string GetLanguageISOCode(string language)
+        {
+            var name = language?.Trim() ?? string.Empty;
+            if (languageCodes.TryGetValue(name, out var code))
+            {
+                return code;
+            }
+            var culture = System.Globalization.CultureInfo.GetCultures(System.Globalization.CultureTypes.NeutralCultures)
+                .FirstOrDefault(c => string.Equals(c.EnglishName, name, StringComparison.OrdinalIgnoreCase));
+            return culture?.TwoLetterISOLanguageName ?? name.ToLowerInvariant();
+        }
+
+        /// <summary>
+        /// Keeps the chosen region and makes its language the app's language.
+        /// </summary>
+        public static void SaveRegion(string countryISOCode, string languageISOCode)
+        {
+            Preferences.Set("SelectedRegionCountryISOCode", countryISOCode);
+            Preferences.Set("SelectedReigionLanguageISOCode", languageISOCode);
+            Preferences.Set("SelectedAppLanguageISOCode", languageISOCode);
+            SetAppLanguage();
+        }
+
+        /// <summary>
+        /// Sets the language of the app's texts from the kept region (English when none is kept).
+        /// </summary>
+        public static void SetAppLanguage()
+        {
+            try
+            {
+                AppResources.Culture = new System.Globalization.CultureInfo(Preferences.Get("SelectedAppLanguageISOCode", Statics.EnglishLanguageCode));
+            }
+            catch (System.Globalization.CultureNotFoundException)
+            {
+                AppResources.Culture = null;
+            }
+        }
         #endregion
 
         #region Formatting

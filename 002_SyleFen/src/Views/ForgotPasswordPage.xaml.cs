@@ -1,7 +1,6 @@
 using System;
 using SyleFen.Controls;
 using SyleFen.Services;
-using SyleFen.Utility;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml.Diagnostics;
 
 namespace SyleFen.Views
 {
-	[XamlFilePath("Views/Authentication/LoginOrJoinPage.xaml")]
 	public partial class LoginOrJoinPage : ContentPage
     {
         public LoginOrJoinPage()

@@ -1,6 +1,5 @@
 #region using Directives
 using FFImageLoading.Forms;
-using SyleFen.Clients;
 using SyleFen.Models;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,3 +1,4 @@
+using System.IO;
 using System.Threading.Tasks;
 
 namespace SyleFen.Services.PDF
@@ -7,6 +8,12 @@ namespace SyleFen.Services.PDF
     /// </summary>
     public interface ISaveOpenPDFPackage
     {
+        /// <summary>
+        /// Saves the PDF under fileName in the app's receipts folder and opens it in the device's
+        /// PDF viewer.
+        /// </summary>
+        Task SaveAndOpenPDF(string fileName, Stream pdf);
+
         /// <summary>
         /// Deletes every receipt PDF the app has saved.
         /// </summary>

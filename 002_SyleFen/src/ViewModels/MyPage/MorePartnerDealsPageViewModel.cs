@@ -113,9 +113,9 @@ namespace SyleFen.ViewModels.MyPage
                     // do nothing.
                     if (SemaphoreMoreDeals.CurrentCount == 0) return;
 
-                    // The semaphore is never released here, so after the first threshold event
-                    // every later one returns at the CurrentCount check.
+                    // All deals come with the first load, so there is nothing further to fetch.
                     await SemaphoreMoreDeals.WaitAsync();
+                    SemaphoreMoreDeals.Release();
                 }
                 catch (Exception ex)
                 {

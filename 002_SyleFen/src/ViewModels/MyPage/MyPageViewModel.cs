@@ -15,8 +15,6 @@ using System.Windows.Input;
 using SyleFen.Helpers.Constants;
 using FFImageLoading;
 using FFImageLoading.Svg.Forms;
-using SyleFen.Popups;
-using Microsoft.AppCenter;
 using SyleFen.ViewModels.Authentication;
 using Xamarin.Essentials;
 using Prism.Events;
@@ -601,7 +599,8 @@ namespace SyleFen.ViewModels.MyPage
 
                 // A customer linked to a special store never sees activity vouchers. Otherwise
                 // SetActivitesVoucher decides visibility from the content found.
-                HideActivityVouchers = lstCustomerStores != null && lstCustomerStores.Any(c => c.Type == TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.CustomerStoreTypes.SpecialStore);
+                // Special store is store type 3, which the CustomerStoreTypes of TelreVo does not name.
+                HideActivityVouchers = lstCustomerStores != null && lstCustomerStores.Any(c => c.Type == (TelreVo.Privavex.Commerce.Runtime.DataModel.Entities.CustomerStoreTypes)3);
 
                 MasterData = await masterDataService.GetCountrySpecificData();
                 // Each lookup picks the first master-data entry whose ISO code matches the

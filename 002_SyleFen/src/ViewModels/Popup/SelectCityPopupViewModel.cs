@@ -1,5 +1,4 @@
 using SyleFen.Models;
-using SyleFen.Resources.Strings;
 using SyleFen.Services.Api.Interfaces;
 using Prism.Navigation;
 using System.Collections.Generic;
@@ -147,7 +146,7 @@ namespace SyleFen.ViewModels.Popup
         /// </summary>
         public override void OnNavigatedTo(INavigationParameters parameters)
         {
-            base.OnNavigatedFrom(parameters);
+            base.OnNavigatedTo(parameters);
 
             parameters.TryGetValue("SelectedCountry", out string selectedCountryValue);
 

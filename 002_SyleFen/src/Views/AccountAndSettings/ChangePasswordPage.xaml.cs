@@ -1,5 +1,4 @@
 using System;
-using SyleFen.AppResources;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -1,22 +1,14 @@
 using System;
 using FFImageLoading.Forms;
 using FFImageLoading.Svg.Forms;
-using SyleFen.Behaviors;
 using SyleFen.ViewModels.AccountAndSettings;
 using Xamarin.CommunityToolkit.Effects;
 using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
 
 namespace SyleFen.Views.AccountAndSettings
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class FindStoresPage : BasePage
     {
-        public FindStoresPage()
-        {
-            InitializeComponent();
-        }
-
         protected override void OnAppearing()
         {
             base.OnAppearing();
@@ -134,7 +126,7 @@ namespace SyleFen.Views.AccountAndSettings
                 Grid.SetColumn(phoneLabel, 0);
                 grid.Children.Add(phoneLabel);
 
-                var imageSourceConverter = new ImageSourceConverter();
+                var imageSourceConverter = new FFImageLoading.Forms.ImageSourceConverter();
 
                 // With a zero cache duration, FFImageLoading keeps no cached copy, so the SVG is
                 // loaded again for each card.

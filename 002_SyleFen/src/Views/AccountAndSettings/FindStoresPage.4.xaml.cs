@@ -1,25 +1,8 @@
-using FFImageLoading;
-using SyleFen.CustomRenderers;
-using SyleFen.Dtos;
-using SyleFen.Helper.Commands;
-using SyleFen.Models;
-using SyleFen.Services;
-using SyleFen.ViewModels.AccountAndSettings;
-using SyleFen.Views.Authentification;
-using Plugin.Multilingual;
-using System;
-using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Maps;
-using Xamarin.Forms.PlatformConfiguration;
-using Xamarin.Forms.PlatformConfiguration.AndroidSpecific;
-using Xamarin.Forms.Xaml;
-using XF.MD.Forms.Helpers.Styles;
-using XF.MD.Forms.Resources.Typeface;
 
 namespace SyleFen.Views.AccountAndSettings
 {
-    [XamlFilePath("Views/AccountAndSettings/FindStoresPage.xaml")]
     public partial class FindStoresPage : BasePage
     {
         /// <summary>

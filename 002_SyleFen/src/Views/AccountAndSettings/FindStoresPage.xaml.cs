@@ -17,6 +17,13 @@ namespace SyleFen.Views.AccountAndSettings
         public FindStoresPage()
         {
             InitializeComponent();
+            // The store cards, the map's pins and the loading placeholders are built in code.
+            StoreList.ItemTemplate = CreateStoreItemTemplate();
+            CustomMap.ItemTemplate = CreateStorePinTemplate();
+            for (var i = 0; i < 3; i++)
+            {
+                LoadingStores.Children.Add(CreateImageLoadingView());
+            }
             CustomMap.PropertyChanged += CustomMap_PropertyChanged;
             CustomMap.MapTapped += CustomMap_MapClicked;
         }

@@ -9,6 +9,10 @@ namespace SyleFen.Views.Home
 {
     public partial class HomePage : BasePage
     {
+        private BasePage HomeImageCollection;
+        private SvgCachedImage Logo2;
+        private CollectionView MainCollectionView;
+
         private void InitializeComponent()
         {
             var negatedBool = new BooleanNegatedConverter();

@@ -9,7 +9,7 @@ namespace SyleFen.Views.Home
 {
     public partial class HomePage : BasePage
     {
-        private sealed partial class HomeImageTemplate
+        private sealed partial class NormalImageTemplateLoader
         {
             internal object LoadDataTemplate()
             {

@@ -1,4 +1,3 @@
-using SyleFen.Views.Base;
 using Xamarin.Forms.Xaml;
 
 namespace SyleFen.Views.Home

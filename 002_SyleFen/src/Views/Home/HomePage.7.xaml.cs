@@ -69,5 +69,13 @@ namespace SyleFen.Views.Home
             rootGrid.Children.Add(container);
             return rootGrid;
         }
+
+        /// <summary>
+        /// One message card of the carousel (CreateMessageTemplate).
+        /// </summary>
+        private object CreateMessageItemView()
+        {
+            return CreateMessageTemplate().CreateContent();
+        }
     }
 }

@@ -1,11 +1,8 @@
 using SyleFen.i18n;
-using SyleFen.Styles;
 using SyleFen.Views;
 using SyleFen.ViewModels.ImproveYourExperience;
 using SyleFen.ViewModels;
-using Plugin.DeviceInfo;
 using FFImageLoading.Svg.Forms;
-using Plugin.Multilingual;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,22 +1,11 @@
 using FFImageLoading.Forms;
-using Microsoft.AppCenter.Analytics;
-using SyleFen.AppResources;
-using SyleFen.Helpers.Services;
-using SyleFen.ViewModels;
 using Xamarin.CommunityToolkit.Effects;
 using Xamarin.Forms;
-using Xamarin.Forms.Xaml;
 
 namespace SyleFen.Views.ImproveYourExperience
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class FindFavouriteStorePage : BasePage
     {
-        public FindFavouriteStorePage()
-        {
-            InitializeComponent();
-        }
-
         private DataTemplate CreateLoadingStoreTemplate()
         {
             // The factory runs once for each item that uses the template, so every placeholder

@@ -1,4 +1,3 @@
-using Microsoft.AppCenter.Analytics;
 using SyleFen.Helpers;
 using SyleFen.ViewModels.ImproveYourExperience;
 using System;
@@ -16,6 +15,19 @@ namespace SyleFen.Views.ImproveYourExperience
         public FindFavouriteStorePage()
         {
             InitializeComponent();
+            // The store cards and the loading placeholders are built in code.
+            StoreList.ItemTemplate = new DataTemplate(new ba { parentValues = new object[] { this }, root = this }.LoadDataTemplate);
+            BindableLayout.SetItemsSource(LoadingStores, new[] { 0, 1, 2 });
+            BindableLayout.SetItemTemplate(LoadingStores, CreateLoadingStoreTemplate());
+        }
+
+        /// <summary>
+        /// The store card's template: the page is where it finds "mainPage".
+        /// </summary>
+        private sealed partial class ba
+        {
+            internal object[] parentValues;
+            internal FindFavouriteStorePage root;
         }
 
         private void Country_Tapped(object sender, EventArgs e)

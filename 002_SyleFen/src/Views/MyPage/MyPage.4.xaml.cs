@@ -108,8 +108,8 @@ namespace SyleFen.Views.MyPage
             // Children draw in insertion order, so the panel must be added after the image to
             // appear on top of it.
             absoluteLayout.Children.Add(signInGrid);
-            (signInGrid.Children[0] as StackLayout).SetValue(Layout.MarginProperty, new Thickness(15, 26, 15, 5));
-            (signInGrid.Children[0] as StackLayout).SetValue(Layout.PaddingProperty, new Thickness(0));
+            (signInGrid.Children[0] as StackLayout).SetValue(Xamarin.Forms.Layout.MarginProperty, new Thickness(15, 26, 15, 5));
+            (signInGrid.Children[0] as StackLayout).SetValue(Xamarin.Forms.Layout.PaddingProperty, new Thickness(0));
             (signInGrid.Children[0] as StackLayout).SetValue(StackLayout.SpacingProperty, 0d);
             (signInGrid.Children[0] as StackLayout).Children[0].Style = (Style)Application.Current.Resources["PoppinsLight24"];
             (signInGrid.Children[0] as StackLayout).Children[0].SetBinding(Label.TextProperty, new Binding("Heading"));

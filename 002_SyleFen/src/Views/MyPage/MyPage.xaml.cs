@@ -8,14 +8,8 @@ using Xamarin.Forms.Xaml;
 
 namespace SyleFen.Views.MyPage
 {
-    [XamlFilePath("Views/MyPage/MyPage.xaml")]
     public partial class MyPage : BasePage
     {
-        public MyPage()
-        {
-            InitializeComponent();
-        }
-
         protected override void OnBindingContextChanged()
         {
             base.OnBindingContextChanged();

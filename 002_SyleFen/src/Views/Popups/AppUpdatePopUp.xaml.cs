@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 
 namespace SyleFen.Views.Popups
 {
-    [XamlFilePath("Views/Popups/AppUpdatePopUp.xaml")]
     public partial class AppUpdatePopUp : PopupPage
     {
         public AppUpdatePopUp()

@@ -5,7 +5,6 @@ namespace SyleFen.Views.Popups
     using Xamarin.Forms;
     using Xamarin.Forms.Xaml;
 
-    [XamlFilePath("Views/Popups/SelectLanguagePopup.xaml")]
     public partial class SelectLanguagePopup : PopupPage
     {
         public SelectLanguagePopup()
