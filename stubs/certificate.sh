@@ -5,7 +5,7 @@
 # fixed host names the code uses at 127.0.0.1.
 set -euo pipefail
 here=$(cd "$(dirname "$0")" && pwd)
-names="localhost"
+names="localhost functions.example user-functions.example leadfamily-api.example retailtenant-login.example"
 mkdir -p "$here/certs"
 if [ ! -s "$here/certs/localhost.crt" ]; then
   san="IP:127.0.0.1"

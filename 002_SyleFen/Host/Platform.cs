@@ -7,6 +7,7 @@ using Prism;
 using Prism.Ioc;
 using Prism.Services;
 using SyleFen.Helpers;
+using SyleFen.Helpers.Constants;
 using SyleFen.Services.Notifications;
 using SyleFen.Services.PDF;
 using Xamarin.Essentials;
@@ -60,7 +61,9 @@ namespace SyleFen.Host
         public async Task TryRequestNotificationPermissions(IPageDialogService pageDialogService = null, string title = null, string message = null,
             string accept = null, string cancel = null, bool showSettings = false)
         {
-            await Permissions.RequestAsync<Notifications>();
+            // The phone answers the request later, through the message the app listens for.
+            var status = await Permissions.RequestAsync<Notifications>();
+            Device.BeginInvokeOnMainThread(() => MessagingCenter.Send<object, bool>(this, Statics.NotificationPermission, status == PermissionStatus.Granted));
         }
     }
 

@@ -58,6 +58,8 @@ namespace SyleFen.Host
             Headless.Init();
             Platform.Init();
             Helpers.SingleClick.Interval = TimeSpan.Zero;
+            // A launch is a new process on the phone: no popup of an earlier one stays on screen.
+            Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopAllAsync(false).Wait();
 
             var app = new App(new Platform());
             app.SendStart();

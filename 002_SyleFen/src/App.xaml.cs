@@ -1,10 +1,14 @@
+using System;
 using System.Linq;
+using System.Threading.Tasks;
 using Prism;
 using Prism.Common;
 using Prism.Events;
 using Prism.Ioc;
+using Prism.Navigation;
 using SyleFen.Helpers;
 using SyleFen.Helpers.Events;
+using SyleFen.Services.Api.Interfaces;
 using SyleFen.Services.Notifications;
 using SyleFen.ViewModels.Authentication;
 using Xamarin.Essentials;
@@ -53,6 +57,7 @@ namespace SyleFen
 
             await NavigationService.NavigateAsync("/SplashPage");
             await NavigationService.NavigateAsync(FirstPage());
+            await ShowMaintenanceOrUpdate();
         }
 
         static string FirstPage()
@@ -67,6 +72,31 @@ namespace SyleFen
             }
             return "/NavigationPage/MenuTab";
         }
+
+        /// <summary>
+        /// The FetchMaintenanceData answer at start: its alert while the back end is under
+        /// maintenance, otherwise the update popup when this version is below the required one
+        /// (P1) or the latest one (P2, which can be put off).
+        /// </summary>
+        async Task ShowMaintenanceOrUpdate()
+        {
+            await Secrets.WaitForSecretsToBeReady();
+            var maintenance = await Container.Resolve<IMaintenanceService>().FetchMaintenanceData();
+            if (maintenance == null)
+            {
+                return;
+            }
+            if (maintenance.IsUnderMaintenance)
+            {
+                await NavigationService.NavigateAsync("AlertPopup", new NavigationParameters { { "Title", maintenance.Title }, { "Description", maintenance.Description } });
+            }
+            else if (IsBelow(maintenance.MinimumAppVersion) || IsBelow(maintenance.LatestAppVersion))
+            {
+                await NavigationService.NavigateAsync("AppUpdatePopUp", new NavigationParameters { { "IsP2", !IsBelow(maintenance.MinimumAppVersion) }, { "StoreUrl", maintenance.StoreUrl } });
+            }
+        }
+
+        static bool IsBelow(string version) => Version.TryParse(version, out var wanted) && AppInfo.Version < wanted;
 
         /// <summary>
         /// Marks the resume for the home page's update check, tells the pages (AppResumedEvent)

@@ -26,7 +26,7 @@ public static class Functions
             return Json(answer);
         });
 
-        // Whether the app is under maintenance now: inside the seed's window, with its texts.
+        // Whether the app is under maintenance now: inside the seed's window, with its texts; and the app versions it asks for.
         app.MapGet("/api/FetchMaintenanceData", (HttpRequest r) =>
         {
             var maintenance = db.Root["Maintenance"] as JsonObject;
@@ -37,6 +37,9 @@ public static class Functions
                 ["IsUnderMaintenance"] = Date(maintenance, "From") <= now && now < Date(maintenance, "To"),
                 ["Title"] = Str(maintenance, "Title"),
                 ["Description"] = Str(maintenance, "Description"),
+                ["MinimumAppVersion"] = Str(maintenance, "MinimumAppVersion"),
+                ["LatestAppVersion"] = Str(maintenance, "LatestAppVersion"),
+                ["StoreUrl"] = Str(maintenance, "StoreUrl"),
             });
         });
 

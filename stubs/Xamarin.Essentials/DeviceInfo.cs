@@ -11,6 +11,12 @@ namespace Xamarin.Essentials
         public static Version Version => System.Version.Parse(DeviceStore.Settings.Device?.Version ?? "0.0");
     }
 
+    /// <summary>The installed app; its version is device.json's "device": { "appVersion" }.</summary>
+    public static class AppInfo
+    {
+        public static Version Version => System.Version.Parse(DeviceStore.Settings.Device?.AppVersion ?? "1.0.0");
+    }
+
     /// <summary>A platform name, compared without regard to case.</summary>
     public readonly struct DevicePlatform : IEquatable<DevicePlatform>
     {

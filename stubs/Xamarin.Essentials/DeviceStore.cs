@@ -178,6 +178,7 @@ namespace Xamarin.Essentials
         {
             public string Platform { get; set; } = "Android";
             public string Version { get; set; } = "13.0";
+            public string AppVersion { get; set; } = "1.0.0";
         }
 
         internal sealed class DisplaySettings

@@ -1,4 +1,5 @@
 using System;
+using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.CommunityToolkit.ObjectModel;
 using Xamarin.Forms;
@@ -45,6 +46,9 @@ namespace SyleFen.Behaviors
 
         async void OnToggled(object sender, ToggledEventArgs e)
         {
+            // The switch's own binding is told of a view-model change before Value is, so the
+            // comparison waits until the bindings have settled.
+            await Task.Yield();
             if (e.Value == Value || Command == null || !Command.CanExecute(e.Value))
             {
                 return;

@@ -35,13 +35,15 @@ namespace Prism.Common
                 shown = new List<Page>();
             }
 
-            application.ModalPushed += (sender, args) => Sync();
-            application.ModalPopped += (sender, args) => Sync();
+            // A renderer shows a page once the change that put it there has finished, so the
+            // navigation's OnNavigatedTo runs before the page's Appearing.
+            application.ModalPushed += (sender, args) => Device.BeginInvokeOnMainThread(Sync);
+            application.ModalPopped += (sender, args) => Device.BeginInvokeOnMainThread(Sync);
             application.PropertyChanged += (sender, args) =>
             {
                 if (args.PropertyName == nameof(Application.MainPage))
                 {
-                    Sync();
+                    Device.BeginInvokeOnMainThread(Sync);
                 }
             };
             Sync();
