@@ -26,10 +26,13 @@ namespace SyleFen.Host
 
     sealed class HeadlessPlatformServices : IPlatformServices
     {
-        public bool IsInvokeRequired => false;
+        // The phone's UI thread: Init runs on it.
+        readonly SynchronizationContext uiThread = SynchronizationContext.Current;
+
+        public bool IsInvokeRequired => SynchronizationContext.Current != uiThread;
         public OSAppTheme RequestedTheme => OSAppTheme.Light;
         public string RuntimePlatform => Device.Android;
-        public void BeginInvokeOnMainThread(Action action) => SynchronizationContext.Current.Post(_ => action(), null);
+        public void BeginInvokeOnMainThread(Action action) => uiThread.Post(_ => action(), null);
         public Ticker CreateTicker() => new HeadlessTicker();
         public Assembly[] GetAssemblies() => AppDomain.CurrentDomain.GetAssemblies();
         public string GetHash(string input) => Convert.ToHexString(SHA256.HashData(Encoding.UTF8.GetBytes(input)));

@@ -26,6 +26,7 @@ namespace SyleFen.Host
         {
             DependencyService.RegisterSingleton<IAppVersion>(new DeviceAppVersion());
             DependencyService.RegisterSingleton<ISaveOpenPDFPackage>(new DevicePdfFiles());
+            SyleFen.Services.AzureADB2C.B2CAuthenticationService.CustomWebUi = new Browser();
             MessagingCenter.Subscribe<Page, AlertArguments>(typeof(Platform), Page.AlertSignalName, (page, alert) =>
                 Screen.Alert = (alert.Title + ": " + alert.Message, new[] { (alert.Accept, true), (alert.Cancel, false) }
                     .Where(b => b.Item1 != null).Select(b => (b.Item1, (Action)(() => alert.SetResult(b.Item2)))).ToList()));

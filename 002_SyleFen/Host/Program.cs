@@ -92,7 +92,7 @@ namespace SyleFen.Host
         }
 
         /// <summary>
-        /// The device's back button: the top popup first, then the page, as the platform routes it.
+        /// The device's back button: the top popup first, then the top modal page, then the page, as the platform routes it.
         /// </summary>
         private static async void Back(App app)
         {
@@ -102,6 +102,13 @@ namespace SyleFen.Host
                 if (!popup.SendBackButtonPressed())
                 {
                     await Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopAsync();
+                }
+            }
+            else if (Prism.Common.PageUtilities.GetModalStack().LastOrDefault() is Page modal)
+            {
+                if (!modal.SendBackButtonPressed())
+                {
+                    await app.MainPage.Navigation.PopModalAsync();
                 }
             }
             else if (app.MainPage?.SendBackButtonPressed() != true)

@@ -10,7 +10,7 @@ using Xamarin.Forms;
 namespace SyleFen.Host
 {
     /// <summary>
-    /// The current screen as text: the top popup or the page under it, with every thing a person
+    /// The current screen as text: the top popup or the page under it (the top modal page, else the main page), with every thing a person
     /// can use numbered. Taps, typing, picks and toggles act on those numbers.
     /// </summary>
     public class Screen
@@ -44,7 +44,7 @@ namespace SyleFen.Host
                 Walk(popup.Content, 1);
                 return text.ToString();
             }
-            Page(app.MainPage, 0);
+            Page(Prism.Common.PageUtilities.GetModalStack().LastOrDefault() ?? app.MainPage, 0);
             return text.ToString();
         }
 

@@ -1,4 +1,4 @@
-// Stand-in for Azure AD's token endpoint (and the host of the other stand-in servers), written for this project's tests and example.
+// Stand-in for Azure AD's token endpoint (and the host of the other stand-in servers: Retail, D365, Functions, B2C), written for this project's tests and example.
 using System.Collections.Concurrent;
 using System.Globalization;
 using System.Security.Cryptography;
@@ -99,6 +99,7 @@ app.MapPost("/{tenant}/oauth2/token", async (string tenant, HttpRequest req) =>
 app.MapRetail(db, tokens);
 app.MapD365(db, tokens);
 app.MapFunctions(db);
+app.MapB2C(db);
 
 app.Run();
 

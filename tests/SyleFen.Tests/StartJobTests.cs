@@ -1,51 +1,15 @@
 using System;
 using System.IO;
-using SyleFen.Host;
 using Xunit;
+using static SyleFen.Tests.HostSession;
 
 namespace SyleFen.Tests
 {
     /// <summary>
-    /// The app started as the host starts it, on a device folder of its own, against the
-    /// stand-ins (stubs/start.sh): the first screen for the device's state, and moving around.
+    /// The first screen for the device's state, and moving around (HostSession).
     /// </summary>
     public class StartJobTests
     {
-        private static readonly string Device = Path.Combine(AppContext.BaseDirectory, "device");
-
-        static StartJobTests()
-        {
-            Environment.SetEnvironmentVariable("SYLEFEN_DEVICE_DIR", Device);
-            Environment.SetEnvironmentVariable("SYLEFEN_SETTINGS", Path.Combine(AppContext.BaseDirectory, "appsettings.json"));
-        }
-
-        private const string Member = "{ \"SelectedRegionCountryISOCode\": \"NOR\", \"SelectedReigionLanguageISOCode\": \"en\", \"SelectedAppLanguageISOCode\": \"en\", \"accountNumber\": \"C0001\", \"email\": \"ola.nordmann@example.com\" }";
-
-        private static (Func<string>, Action<string>) Launch(string preferences, string device = "{}")
-        {
-            Directory.CreateDirectory(Device);
-            File.WriteAllText(Path.Combine(Device, "preferences.json"), preferences);
-            File.WriteAllText(Path.Combine(Device, "device.json"), device);
-            var (app, ui) = Program.Start();
-            var screen = new Screen();
-            string Show()
-            {
-                ui.RunUntilQuiet(TimeSpan.FromSeconds(2));
-                return screen.Render(app);
-            }
-            return (Show, line => { Show(); Program.Run(app, screen, line); });
-        }
-
-        /// <summary>
-        /// The number the screen gives the first usable thing whose line holds the text.
-        /// </summary>
-        private static string Number(string screen, string text)
-        {
-            var line = Array.Find(screen.Split('\n'), l => l.Contains(text) && l.TrimStart().StartsWith("["));
-            Assert.True(line != null, text + " not on the screen:\n" + screen);
-            return line.TrimStart().Substring(1, line.TrimStart().IndexOf(']') - 1);
-        }
-
         [Fact]
         public void StartsOnTheRegionScreenAndThenLoginOrJoinAndOnTheTabsForAMember()
         {
@@ -54,7 +18,7 @@ namespace SyleFen.Tests
             run("tap 1");
             run("tap 5");
             Assert.Contains("(LoginOrJoinPage)", show());
-            Assert.Contains("\"SelectedRegionCountryISOCode\": \"NOR\"", File.ReadAllText(Path.Combine(Device, "preferences.json")));
+            Assert.Contains("\"SelectedRegionCountryISOCode\": \"NOR\"", Preferences());
 
             (show, run) = Launch(Member);
             var home = show();

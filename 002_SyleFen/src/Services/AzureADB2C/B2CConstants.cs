@@ -16,7 +16,10 @@ namespace SyleFen.Services.AzureADB2C
         private static readonly string
             AuthorityBase = $"https://{AzureAdB2cHostName}/tfp/{Tenant}/";
 
-        public const string ClientId = "<CLIENT_ID>";
+        /// <summary>
+        /// The app's registration in the tenant (the one the B2C stand-in in stubs/Server lists).
+        /// </summary>
+        public const string ClientId = "3c0b2c5e-7a1d-4e2f-9b6a-5d8e0f1a2b3c";
         public const string PolicySignUpSignIn = "B2C_1_storeapp_signinup1";
         private const string PolicySignUp = "B2C_1_storeapp_signup_1";
         private const string PolicyEditProfile = "b2c_1_edit_profile";

@@ -63,11 +63,16 @@ namespace SyleFen.ViewModels.Authentication
         public ICommand PrivacyTappedCommand { get; }
 
         /// <summary>
-        /// The restore popup answers with "IsRestoreConfirmed".
+        /// A new navigation loads the commerce settings of the chosen region, as the main tabs
+        /// do; the restore popup answers with "IsRestoreConfirmed".
         /// </summary>
         public override async void OnNavigatedTo(INavigationParameters parameters)
         {
             base.OnNavigatedTo(parameters);
+            if (IsNewNavigation(parameters))
+            {
+                await masterDataService.SetCommerceUrlSlotAndShopUnitId();
+            }
             if (customerToRestore != null && parameters.TryGetValue("IsRestoreConfirmed", out bool restore))
             {
                 var customer = customerToRestore;
