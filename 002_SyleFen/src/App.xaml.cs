@@ -56,6 +56,9 @@ namespace SyleFen
             MessagingCenter.Subscribe<LoginOrJoinPageViewModel>(this, LoginOrJoinCompletedMessage, OnLoginOrJoinCompleted);
 
             await NavigationService.NavigateAsync("/SplashPage");
+            // The chosen region's commerce settings are loaded behind the splash page, before any
+            // page asks the commerce back end.
+            await Container.Resolve<IMasterDataService>().SetCommerceUrlSlotAndShopUnitId();
             await NavigationService.NavigateAsync(FirstPage());
             await ShowMaintenanceOrUpdate();
         }

@@ -1,4 +1,4 @@
-// Stand-in for the Azure Functions StoreInformation, HtmlToPdf, GetSecrets and FetchMaintenanceData (routes under /api), written for this project's tests and example.
+// Stand-in for the Azure Functions StoreInformation, HtmlToPdf, GetSecrets, FetchMaintenanceData, UpdateUser, DeleteUser and LeadFamily (routes under /api), written for this project's tests and example.
 using System.Globalization;
 using System.Text;
 using System.Text.Json.Nodes;
@@ -41,6 +41,49 @@ public static class Functions
                 ["LatestAppVersion"] = Str(maintenance, "LatestAppVersion"),
                 ["StoreUrl"] = Str(maintenance, "StoreUrl"),
             });
+        });
+
+        // The member's names changed in the app: the B2C account of that e-mail gets them.
+        app.MapPost("/api/UpdateUserFunction", async (HttpRequest r) =>
+        {
+            RequireKey(r, Str(db.Root["AppSecrets"], "UpdateUserFunctionKey"));
+            var body = await Body(r);
+            lock (db)
+            {
+                var user = db.Find("B2CUsers", "Email", Str(body, "Email")) ?? throw StubError.NotFound($"No account for '{Str(body, "Email")}'.");
+                user["GivenName"] = Str(body, "FirstName");
+                user["FamilyName"] = Str(body, "LastName");
+            }
+            return Results.Text("200");
+        });
+
+        // The member's B2C account is deleted; the app reads the plain answer "200".
+        app.MapGet("/api/DeleteUserFunction", (HttpRequest r) =>
+        {
+            RequireKey(r, Str(db.Root["AppSecrets"], "DeleteUserFunctionKey"));
+            lock (db)
+            {
+                var user = db.Find("B2CUsers", "Email", r.Query["userId"]) ?? throw StubError.NotFound($"No account for '{r.Query["userId"]}'.");
+                db.List("B2CUsers").Remove(user);
+            }
+            return Results.Text("200");
+        });
+
+        // The member's own address of a LeadFamily campaign: the campaign's page with a token for the member.
+        app.MapPost("/api/AuthenticateLeadFamily", async (HttpRequest r) =>
+        {
+            var body = await Body(r);
+            JsonObject campaign;
+            lock (db)
+            {
+                campaign = db.Find("LeadFamilyCampaigns", "CampaignId", Str(body, "CampaignId")) ?? throw StubError.NotFound($"No LeadFamily campaign '{Str(body, "CampaignId")}'.");
+            }
+            if (string.IsNullOrEmpty(Str(body, "Email")))
+            {
+                throw StubError.BadRequest("Email is required.");
+            }
+            string member = Convert.ToHexString(System.Security.Cryptography.SHA256.HashData(Encoding.UTF8.GetBytes(Str(body, "Email").ToLowerInvariant()))).Substring(0, 16);
+            return Json(new JsonObject { ["Url"] = $"{Str(campaign, "Url")}?member={member}&name={Uri.EscapeDataString(Str(body, "FirstName") ?? "")}" });
         });
 
         // Stores whose record id or number (any case) is in ChannelRecIds or StoreNumbers, as a bare array.

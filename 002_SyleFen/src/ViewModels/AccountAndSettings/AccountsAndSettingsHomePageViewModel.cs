@@ -27,6 +27,7 @@ namespace SyleFen.ViewModels.AccountAndSettings
             AppSettingsCommand = new Command(new SingleClick(Open("AppSettingsPage")).Click);
             FindStoresCommand = new Command(new SingleClick(Open("FindStoresPage")).Click);
             FollowUsCommand = new Command(new SingleClick(Open("FollowUsPage")).Click);
+            AboutUsCommand = new Command(new SingleClick(Open("AboutUsPage")).Click);
             ContactUsCommand = new Command(new SingleClick(ContactUs()).Click);
             ReceiptsCommand = new Command(new SingleClick(Receipts()).Click);
         }
@@ -37,6 +38,7 @@ namespace SyleFen.ViewModels.AccountAndSettings
         public ICommand ReceiptsCommand { get; }
         public ICommand ContactUsCommand { get; }
         public ICommand FollowUsCommand { get; }
+        public ICommand AboutUsCommand { get; }
 
         /// <summary>
         /// The receipts popup answers with "IsReceiptPermissionGranted".

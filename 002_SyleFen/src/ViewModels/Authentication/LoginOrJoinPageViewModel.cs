@@ -63,16 +63,11 @@ namespace SyleFen.ViewModels.Authentication
         public ICommand PrivacyTappedCommand { get; }
 
         /// <summary>
-        /// A new navigation loads the commerce settings of the chosen region, as the main tabs
-        /// do; the restore popup answers with "IsRestoreConfirmed".
+        /// The restore popup answers with "IsRestoreConfirmed".
         /// </summary>
         public override async void OnNavigatedTo(INavigationParameters parameters)
         {
             base.OnNavigatedTo(parameters);
-            if (IsNewNavigation(parameters))
-            {
-                await masterDataService.SetCommerceUrlSlotAndShopUnitId();
-            }
             if (customerToRestore != null && parameters.TryGetValue("IsRestoreConfirmed", out bool restore))
             {
                 var customer = customerToRestore;
