@@ -89,13 +89,14 @@ namespace SyleFen
             {
                 return;
             }
+            var updateRequired = IsBelow(maintenance.MinimumAppVersion);
             if (maintenance.IsUnderMaintenance)
             {
                 await NavigationService.NavigateAsync("AlertPopup", new NavigationParameters { { "Title", maintenance.Title }, { "Description", maintenance.Description } });
             }
-            else if (IsBelow(maintenance.MinimumAppVersion) || IsBelow(maintenance.LatestAppVersion))
+            else if (updateRequired || IsBelow(maintenance.LatestAppVersion))
             {
-                await NavigationService.NavigateAsync("AppUpdatePopUp", new NavigationParameters { { "IsP2", !IsBelow(maintenance.MinimumAppVersion) }, { "StoreUrl", maintenance.StoreUrl } });
+                await NavigationService.NavigateAsync("AppUpdatePopUp", new NavigationParameters { { "IsP2", !updateRequired }, { "StoreUrl", maintenance.StoreUrl } });
             }
         }
 

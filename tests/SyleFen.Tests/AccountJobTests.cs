@@ -14,25 +14,6 @@ namespace SyleFen.Tests
     /// </summary>
     public class AccountJobTests
     {
-        private static string RequestsLog => Path.Combine(Device, "requests.log");
-
-        private static (Func<string>, Action<string>, string) JoinAsANewMember()
-        {
-            var (show, run) = Launch("{ " + Region + " }");
-            run("tap " + Number(show(), "Join"));
-            var email = "t-" + Guid.NewGuid().ToString("N").Substring(0, 8) + "@example.com";
-            var page = show();
-            run("type " + Number(page, "[Email address]") + " " + email);
-            run("type " + Number(page, "[New password]") + " Join-pass1");
-            run("type " + Number(page, "[Given name]") + " Nina");
-            run("type " + Number(page, "[Surname]") + " Berg");
-            run("tap " + Number(page, "Create"));
-            var information = show();
-            run("type " + Number(information, "[Date of birth]") + " 12/05/1990");
-            run("tap " + Number(information, "Continue"));
-            return (show, run, email);
-        }
-
         [Fact]
         public void ReceiptsAskForConsentFirstThenListTheReceiptsAndOpenOneAsPdf()
         {

@@ -52,5 +52,31 @@ namespace SyleFen.Tests
         }
 
         public static string Preferences() => File.ReadAllText(Path.Combine(Device, "preferences.json"));
+
+        /// <summary>
+        /// What the app asked the device to do (browser, launcher, e-mail, clipboard, notifications).
+        /// </summary>
+        public static string RequestsLog => Path.Combine(Device, "requests.log");
+
+        /// <summary>
+        /// A new member, joined from the start screen with a new e-mail (password Join-pass1,
+        /// Nina Berg), on the tabs.
+        /// </summary>
+        public static (Func<string>, Action<string>, string) JoinAsANewMember(string device = "{}")
+        {
+            var (show, run) = Launch("{ " + Region + " }", device);
+            run("tap " + Number(show(), "Join"));
+            var email = "t-" + Guid.NewGuid().ToString("N").Substring(0, 8) + "@example.com";
+            var page = show();
+            run("type " + Number(page, "[Email address]") + " " + email);
+            run("type " + Number(page, "[New password]") + " Join-pass1");
+            run("type " + Number(page, "[Given name]") + " Nina");
+            run("type " + Number(page, "[Surname]") + " Berg");
+            run("tap " + Number(page, "Create"));
+            var information = show();
+            run("type " + Number(information, "[Date of birth]") + " 12/05/1990");
+            run("tap " + Number(information, "Continue"));
+            return (show, run, email);
+        }
     }
 }

@@ -18,8 +18,8 @@ namespace SyleFen.Tests
         [Fact]
         public void ImprovesTheExperienceWithNotificationsLocationAndAFavouriteStore()
         {
-            var (show, run) = Join(Allowed);
-            File.Delete(Path.Combine(Device, "requests.log"));
+            var (show, run, _) = JoinAsANewMember(Allowed);
+            File.Delete(RequestsLog);
             run("tap " + Number(show(), "Improve your experience"));
             run("tap " + Number(show(), "Continue"));
             run("tap " + Number(show(), "Enable notifications"));
@@ -27,7 +27,7 @@ namespace SyleFen.Tests
 
             var stores = show();
             Assert.Contains("(FindFavouriteStorePage)", stores);
-            Assert.Contains("Notifications.RegisterUser", File.ReadAllText(Path.Combine(Device, "requests.log")));
+            Assert.Contains("Notifications.RegisterUser", File.ReadAllText(RequestsLog));
             Assert.True(stores.IndexOf("Oslo Sentrum") < stores.IndexOf("Oslo Storo") && stores.IndexOf("Oslo Storo") < stores.IndexOf("Bergen Torget"), stores);
             run("tap " + StoreIcon(stores, "Oslo Sentrum", 0));
             run("tap " + Number(show(), "Continue"));
@@ -45,14 +45,14 @@ namespace SyleFen.Tests
         public void FindsStoresNearestFirstByCountryAndCityWithDirectionsAndAFavourite()
         {
             var (show, run) = Launch("{ " + Region + ", \"accountNumber\": \"C0001\", \"email\": \"ola.nordmann@example.com\", \"HasRequestedGeoLocationPermission\": true }", Allowed);
-            File.Delete(Path.Combine(Device, "requests.log"));
+            File.Delete(RequestsLog);
             run("tap " + Number(show(), "tab: More"));
             run("tap " + Number(show(), "Find stores"));
             var stores = show();
             Assert.True(stores.IndexOf("Oslo Sentrum") < stores.IndexOf("Oslo Storo") && stores.IndexOf("Oslo Storo") < stores.IndexOf("Bergen Torget"), stores);
             run("tap " + StoreIcon(stores, "Oslo Sentrum", 0));
             run("tap " + Number(show(), "City"));
-            Assert.Contains("Launcher.OpenAsync https://maps.google.com/?q=59.91", File.ReadAllText(Path.Combine(Device, "requests.log")));
+            Assert.Contains("Launcher.OpenAsync https://maps.google.com/?q=59.91", File.ReadAllText(RequestsLog));
             run("tap " + Number(show(), "Bergen"));
             var bergen = show();
             Assert.Contains("Bergen Torget", bergen);
@@ -61,30 +61,12 @@ namespace SyleFen.Tests
             run("tap " + Number(show(), "Sweden"));
             Assert.Contains("Stockholm Drottninggatan", show());
 
-            (show, run) = Join("{}");
+            (show, run, _) = JoinAsANewMember();
             run("tap " + Number(show(), "tab: More"));
             run("tap " + Number(show(), "Find stores"));
             run("tap " + StoreIcon(show(), "Oslo Sentrum", 1));
             Assert.Contains("(FindStoresPage)", show());
             Assert.Matches("\"FavoriteStoreId\": \".*5637144576", Preferences());
-        }
-
-        /// <summary>
-        /// A new member, joined from the start screen, on the tabs.
-        /// </summary>
-        private static (Func<string>, Action<string>) Join(string device)
-        {
-            var (show, run) = Launch("{ " + Region + " }", device);
-            run("tap " + Number(show(), "Join"));
-            var page = show();
-            run("type " + Number(page, "[Email address]") + " t-" + Guid.NewGuid().ToString("N").Substring(0, 8) + "@example.com");
-            run("type " + Number(page, "[New password]") + " Store-pass1");
-            run("type " + Number(page, "[Given name]") + " Siri");
-            run("type " + Number(page, "[Surname]") + " Lund");
-            run("tap " + Number(page, "Create"));
-            run("type " + Number(show(), "[Date of birth]") + " 12/05/1990");
-            run("tap " + Number(show(), "Continue"));
-            return (show, run);
         }
 
         /// <summary>

@@ -73,8 +73,7 @@ namespace SyleFen.Tests
         [Fact]
         public void PartnerDealListDetailCodeAndTerms()
         {
-            var log = Path.Combine(Device, "requests.log");
-            File.Delete(log);
+            File.Delete(RequestsLog);
             var (show, run) = Launch(Member);
             run("tap " + Number(show(), "tab: My Page"));
             run("tap " + Number(show(), "More deals"));
@@ -91,7 +90,7 @@ namespace SyleFen.Tests
             Assert.Contains("SYLE-KAFFE", code);
             run("tap " + Number(code, "Copy code"));
             show();
-            var requests = File.ReadAllText(log);
+            var requests = File.ReadAllText(RequestsLog);
             Assert.Contains("Clipboard.SetTextAsync \"SYLE-KAFFE\"", requests);
             Assert.Contains("Browser.OpenAsync https://campaign-assets.example/partnerdeals/pd-nor-coffee_terms_en.html", requests);
         }
