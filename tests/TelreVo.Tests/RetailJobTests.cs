@@ -118,7 +118,8 @@ namespace TelreVo.Tests
         {
             var client = await Client();
 
-            Assert.Equal(2, (await client.GetStores(2, 1)).Count());
+            Assert.Equal(new[] { "S0002", "S0003" }, (await client.GetStores(2, 1)).Select(s => s.OrgUnitNumber));
+            Assert.Equal(new[] { "S0001", "S0003" }, (await client.GetStoresBySearchCriteria(new OrgUnitLocationSearchCriteria { OrgUnitName = "Oslo" }, 0, 10)).Select(s => s.OrgUnitNumber));
             Assert.Equal(new[] { "S0001", "S0003" }, (await client.GetChannelsByCity("BRAND1", "NOR", "Oslo", 10, 0)).Select(c => c.RetailChannelId).OrderBy(i => i));
             var near = (await client.GetChannels("BRAND1", null, 10, 0, 59.91m, 10.75m, 50)).ToSimpleChannelList();
             Assert.Equal(new[] { "S0001", "S0003" }, near.Select(c => c.Id));

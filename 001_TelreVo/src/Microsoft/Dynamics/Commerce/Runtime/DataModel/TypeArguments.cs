@@ -1532,14 +1532,6 @@ namespace TelreVo.Microsoft.Dynamics.Commerce.Runtime.DataModel
     }
 
     /// <summary>
-    /// There are no comments for OrgUnit in the schema.
-    /// </summary>
-    [OriginalName("OrgUnit")]
-    public partial class OrgUnit
-    {
-    }
-
-    /// <summary>
     /// There are no comments for OrgUnitAvailability in the schema.
     /// </summary>
     [OriginalName("OrgUnitAvailability")]
@@ -1552,22 +1544,6 @@ namespace TelreVo.Microsoft.Dynamics.Commerce.Runtime.DataModel
     /// </summary>
     [OriginalName("OrgUnitAvailabilitySearchCriteria")]
     public partial class OrgUnitAvailabilitySearchCriteria
-    {
-    }
-
-    /// <summary>
-    /// There are no comments for OrgUnitLocation in the schema.
-    /// </summary>
-    [OriginalName("OrgUnitLocation")]
-    public partial class OrgUnitLocation
-    {
-    }
-
-    /// <summary>
-    /// There are no comments for OrgUnitLocationSearchCriteria in the schema.
-    /// </summary>
-    [OriginalName("OrgUnitLocationSearchCriteria")]
-    public partial class OrgUnitLocationSearchCriteria
     {
     }
 
