@@ -10,7 +10,8 @@
 //      package's parser accepts;
 //  (c) memoises the package's PEG.js parser (what `pegjs --cache` generates), which otherwise
 //      takes seconds on LINQ's nested brackets;
-// serves HTTPS with stubs/certs/localhost.crt/.key, and seeds a database from seed/*.json.
+// serves HTTPS with stubs/certs/localhost.crt/.key, and seeds a database from seed/*.json, its
+// dates moved to follow the day the stand-in starts.
 //
 // Settings (environment): COSMOS_HOST (127.0.0.1), COSMOS_PORT (8081), COSMOS_DATABASE (SyleFen),
 // COSMOS_SEED_DIR (./seed), COSMOS_CERT / COSMOS_KEY (../certs/localhost.crt/.key),
@@ -308,9 +309,10 @@ async function seed() {
   if (r.status !== 201 && r.status !== 409) throw new Error(`create database: ${r.status} ${r.text}`);
   if (!fs.existsSync(SEED_DIR)) return;
   const files = fs.readdirSync(SEED_DIR).filter(f => f.endsWith(".json") && !f.startsWith("_")).sort();
+  const days = daysSinceReferenceDay();
   for (const file of files) {
     const container = file.slice(0, -".json".length);
-    const content = JSON.parse(fs.readFileSync(path.join(SEED_DIR, file), "utf8"));
+    const content = shiftDates(JSON.parse(fs.readFileSync(path.join(SEED_DIR, file), "utf8")), days);
     const documents = Array.isArray(content) ? content : content.documents || [];
     const partitionKey = (!Array.isArray(content) && content.partitionKey) || "/id";
     r = await call("POST", `/dbs/${db}/colls`, {
@@ -333,6 +335,29 @@ async function seed() {
     }
     console.log(`cosmos stand-in: ${DATABASE}/${container}: ${documents.length} document(s), partition key ${partitionKey}`);
   }
+}
+
+// The seed's dates follow the day the stand-in starts: seed/_referenceDay.json names the day the
+// seed was written for, and every ISO date and epoch-second stamp (a "...TimeStamp..." property)
+// is moved by the whole days (UTC) between that day and today.
+function daysSinceReferenceDay() {
+  const file = path.join(SEED_DIR, "_referenceDay.json");
+  if (!fs.existsSync(file)) return 0;
+  const reference = Date.parse(JSON.parse(fs.readFileSync(file, "utf8")).referenceDay + "T00:00:00Z");
+  const now = new Date();
+  return Math.round((Date.UTC(now.getUTCFullYear(), now.getUTCMonth(), now.getUTCDate()) - reference) / 86400000);
+}
+
+function shiftDates(value, days, key = "") {
+  if (Array.isArray(value)) return value.map(v => shiftDates(v, days, key));
+  if (value && typeof value === "object") {
+    return Object.fromEntries(Object.entries(value).map(([k, v]) => [k, shiftDates(v, days, k)]));
+  }
+  const iso = typeof value === "string" && /^(\d{4})-(\d{2})-(\d{2})(T[\d:.]+(Z|[+-]\d{2}:\d{2})?)?$/.exec(value);
+  if (iso) {
+    return new Date(Date.UTC(+iso[1], +iso[2] - 1, +iso[3] + days)).toISOString().slice(0, 10) + (iso[4] || "");
+  }
+  return typeof value === "number" && /TimeStamp/i.test(key) ? value + days * 86400 : value;
 }
 
 if (require.main === module) main();

@@ -1,3 +1,6 @@
+using System;
+using System.IO;
+using System.Text.Json;
 using Xunit;
 using static SyleFen.Tests.HostSession;
 
@@ -45,7 +48,9 @@ namespace SyleFen.Tests
             var detail = show();
             Assert.Contains("(CampaignDetailPage)", detail);
             Assert.Contains("Christmas gifts", detail);
-            Assert.Contains("Valid until 24.12.2026", detail);
+            // The seed's end date (2026-12-24) moved as the Cosmos stand-in moves it: by the days since the seed's reference day.
+            var referenceDay = JsonDocument.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "_referenceDay.json"))).RootElement.GetProperty("referenceDay").GetDateTime();
+            Assert.Contains("Valid until " + new DateTime(2026, 12, 24).Add(DateTime.UtcNow.Date - referenceDay).ToString("dd.MM.yyyy"), detail);
         }
 
         [Fact]
