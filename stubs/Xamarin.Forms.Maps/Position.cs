@@ -4,18 +4,22 @@ using System;
 namespace Xamarin.Forms.Maps
 {
     /// <summary>
-    /// A point on the globe in degrees. Latitude is clamped to [-90, 90]; longitude is wrapped into
-    /// [-180, 180).
+    /// A point on the globe in degrees. Latitude is clamped to [-90, 90]; a longitude outside
+    /// [-180, 180) is wrapped into it, one inside is kept as given.
     /// </summary>
     public struct Position : IEquatable<Position>
     {
         public Position(double latitude, double longitude)
         {
             Latitude = Math.Min(Math.Max(latitude, -90d), 90d);
-            var wrapped = (longitude + 180d) % 360d;
-            if (wrapped < 0)
-                wrapped += 360d;
-            Longitude = wrapped - 180d;
+            if (longitude < -180d || longitude >= 180d)
+            {
+                longitude = (longitude + 180d) % 360d;
+                if (longitude < 0)
+                    longitude += 360d;
+                longitude -= 180d;
+            }
+            Longitude = longitude;
         }
 
         public double Latitude { get; }

@@ -537,7 +537,7 @@ namespace SyleFen.ViewModels.MyPage
             _discountVouchersCountToFetch = 50;
 
             // Values cached by the last successful load are shown while the network calls run.
-            // Only the total points are written back in SetData.
+            // The total points and the next bonus figure are written back in SetData.
             if (Preferences.ContainsKey("CachedTotalPoints"))
             {
                 Points = Preferences.Get("CachedTotalPoints", 0);
@@ -639,6 +639,7 @@ namespace SyleFen.ViewModels.MyPage
                     TierName = loyaltyDetails?.NextTierName ?? string.Empty;
                     PointsToNextTier = Convert.ToInt32(loyaltyDetails?.NumOfPointsToNextTier ?? 0);
                     NextBonusRewardCount = Convert.ToInt32(pointsToNextBonus);
+                    Preferences.Set("CachedNextBonusPoints", NextBonusRewardCount);
 
                     var currentTierName = loyaltyDetails?.CurrentTierName ?? string.Empty;
                     // Elite status is a case-insensitive substring match on the current tier name.
