@@ -84,7 +84,7 @@ namespace SyleFen.Tests
         }
 
         [Fact]
-        public void ChangesTheLanguageToNorwegian()
+        public void ChangesTheLanguageToNorwegianThenTheCountryToSweden()
         {
             var (show, run) = Launch(Member);
             run("tap " + Number(show(), "tab: More"));
@@ -96,6 +96,21 @@ namespace SyleFen.Tests
             Assert.Contains("Julens skrapelodd", show());
             Assert.Contains("\"SelectedReigionLanguageISOCode\": \"nb\"", Preferences());
             Assert.Contains("\"SelectedAppLanguageISOCode\": \"nb\"", Preferences());
+
+            run("tap " + Number(show(), "tab: More"));
+            run("tap " + Number(show(), "Account settings"));
+            run("tap " + Number(show(), "Change country and language"));
+            run("tap " + Number(show(), "Country"));
+            run("tap " + Number(show(), "Sweden"));
+            run("tap " + Number(show(), "Language"));
+            var languages = show();
+            Assert.Contains("| sv", languages);
+            Assert.DoesNotContain("| nb", languages);
+            run("tap " + Number(languages, "| sv"));
+            run("tap " + Number(show(), "Save"));
+            run("tap " + Number(show(), "tab: More"));
+            run("tap " + Number(show(), "Contact us"));
+            Assert.Contains("kundtjanst@club.example", show());
         }
 
         [Fact]

@@ -29,6 +29,10 @@ namespace SyleFen.Tests
         public static (Func<string>, Action<string>) Launch(string preferences, string device = "{}")
         {
             Directory.CreateDirectory(Device);
+            if (Directory.Exists(Path.Combine(Device, "cache")))
+            {
+                Directory.Delete(Path.Combine(Device, "cache"), true);
+            }
             File.WriteAllText(Path.Combine(Device, "preferences.json"), preferences);
             File.WriteAllText(Path.Combine(Device, "device.json"), device);
             var (app, ui) = Program.Start();

@@ -6,6 +6,7 @@ using System.Windows.Input;
 using SyleFen.Helpers;
 using SyleFen.Helpers.Constants;
 using SyleFen.Models;
+using SyleFen.Services;
 using SyleFen.Services.Api.Interfaces;
 using Prism.Navigation;
 using Xamarin.Essentials;
@@ -15,27 +16,37 @@ namespace SyleFen.ViewModels.AccountAndSettings
 {
     /// <summary>
     /// Changes the member's country and language. The country and language popups report the
-    /// choice ("CountryUpdated", "LanguageUpdated"); Save keeps it, points the app at the country's
-    /// Commerce environment and opens the main tabs again in the new language. A new country
-    /// starts with its first language.
+    /// choice ("CountryUpdated", "LanguageUpdated"); Save keeps it, drops the cached contact and
+    /// social data, FAQ, benefits and how-it-works of the old country, points the app at the
+    /// country's Commerce environment and opens the main tabs again in the new language. A new
+    /// country starts with its first language.
     /// </summary>
     public class UpdateCountryPageViewModel : BaseViewModel, IDestructible
     {
         readonly IMasterDataService masterDataService;
         readonly ICommerceProxyService commerceProxyService;
+        readonly ICacheService cacheService;
         List<CountryInfo> countries = new List<CountryInfo>();
         string selectedCountry;
         string selectedLanguage;
 
-        public UpdateCountryPageViewModel(INavigationService navigationService, IMasterDataService masterDataService, ICommerceProxyService commerceProxyService)
+        public UpdateCountryPageViewModel(INavigationService navigationService, IMasterDataService masterDataService, ICommerceProxyService commerceProxyService, ICacheService cacheService)
             : base(navigationService)
         {
             this.masterDataService = masterDataService;
             this.commerceProxyService = commerceProxyService;
+            this.cacheService = cacheService;
             SelectCountryCommand = new Command(new SingleClick(async () =>
                 await NavigationService.NavigateAsync("SelectCountryWidePopup", new NavigationParameters { { "SelectedCountry", SelectedCountry } })).Click);
             SelectLanguageCommand = new Command(new SingleClick(async () =>
-                await NavigationService.NavigateAsync("SelectLanguagePopup", new NavigationParameters { { "SelectedLanguage", SelectedLanguage } })).Click);
+            {
+                // The popup lists the languages of the stored country, so the chosen country is
+                // stored while the popup opens.
+                var storedCountry = Preferences.Get("SelectedRegionCountryISOCode", Statics.DenmarkCountryCode);
+                Preferences.Set("SelectedRegionCountryISOCode", countries.FirstOrDefault(c => c.Name == SelectedCountry)?.ISOCode ?? storedCountry);
+                await NavigationService.NavigateAsync("SelectLanguagePopup", new NavigationParameters { { "SelectedLanguage", SelectedLanguage } });
+                Preferences.Set("SelectedRegionCountryISOCode", storedCountry);
+            }).Click);
             SaveCommand = new Command(new SingleClick(Save()).Click);
 
             MessagingCenter.Subscribe<string, string>(this, "CountryUpdated", (sender, country) => OnCountryUpdated(country));
@@ -104,6 +115,10 @@ namespace SyleFen.ViewModels.AccountAndSettings
                     TelemetryHelper.TrackEvent("AccountPageUpdateCountry", GetType().Name, nameof(Save),
                         new Dictionary<string, string> { { "Country", country.ISOCode }, { "Language", SelectedLanguage } });
                     Utilities.SaveRegion(country.ISOCode, Utilities.GetLanguageISOCode(SelectedLanguage));
+                    cacheService.EmptyByKey(Statics.CacheKey.ContactsSocialCacheKey.ToString());
+                    cacheService.EmptyByKey(Statics.CacheKey.QuestionsAnswersCacheKey.ToString());
+                    cacheService.EmptyByKey(Statics.CacheKey.StoreBenefitsCacheKey.ToString());
+                    cacheService.EmptyByKey(Statics.CacheKey.HowItWorksCacheKey.ToString());
                     Preferences.Set("IsHomeDataUpdated", true);
                     await masterDataService.SetCommerceUrlSlotAndShopUnitId();
                     commerceProxyService.ResetCommerceProxyClient();
