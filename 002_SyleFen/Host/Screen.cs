@@ -103,7 +103,6 @@ namespace SyleFen.Host
                 return;
             }
 
-            int before = actions.Count;
             switch (element)
             {
                 case Label label:
@@ -112,12 +111,26 @@ namespace SyleFen.Host
                     {
                         Line(depth, words.Trim());
                     }
+                    foreach (var span in label.FormattedText?.Spans ?? Enumerable.Empty<Span>())
+                    {
+                        var link = span.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault();
+                        if (link != null)
+                        {
+                            Use(depth, "tap: " + span.Text, _ => link.SendTapped(label));
+                        }
+                    }
                     break;
                 case Button button:
                     Use(depth, "button: " + (button.Text ?? button.AutomationId ?? "(image)"), _ => ((IButtonController)button).SendClicked());
                     break;
                 case ImageButton imageButton:
                     Use(depth, "button: " + (imageButton.AutomationId ?? Source(imageButton.Source)), _ => ((IButtonController)imageButton).SendClicked());
+                    break;
+                case Image picture when picture.Source != null:
+                    Line(depth, "image " + Source(picture.Source));
+                    break;
+                case FFImageLoading.Forms.CachedImage picture when picture.Source != null:
+                    Line(depth, "image " + Source(picture.Source));
                     break;
                 case Entry entry:
                     Use(depth, "entry: " + (entry.IsPassword && !string.IsNullOrEmpty(entry.Text) ? "••••" : entry.Text) + " [" + entry.Placeholder + "]", value => { entry.Text = value; entry.SendCompleted(); });
@@ -126,7 +139,7 @@ namespace SyleFen.Host
                     Use(depth, "editor: " + editor.Text + " [" + editor.Placeholder + "]", value => { editor.Text = value; editor.SendCompleted(); });
                     break;
                 case Switch toggle:
-                    Use(depth, "switch: " + (toggle.IsToggled ? "on" : "off"), _ => toggle.IsToggled = !toggle.IsToggled);
+                    Use(depth, "switch: " + (toggle.IsToggled ? "on" : "off"), _ => ((IElementController)toggle).SetValueFromRenderer(Switch.IsToggledProperty, !toggle.IsToggled));
                     break;
                 case CheckBox check:
                     Use(depth, "check: " + (check.IsChecked ? "on" : "off"), _ => check.IsChecked = !check.IsChecked);
@@ -159,6 +172,12 @@ namespace SyleFen.Host
                         Walk(child, depth);
                     }
                     break;
+                case Xamarin.Forms.Maps.Map map:
+                    foreach (var pin in map.Pins)
+                    {
+                        Use(depth, "pin: " + pin.Label, _ => pin.SendMarkerClick());
+                    }
+                    break;
                 case WebView web:
                     Line(depth, "web page: " + (web.Source is UrlWebViewSource url ? url.Url : "(html)"));
                     break;
@@ -170,8 +189,8 @@ namespace SyleFen.Host
                     break;
             }
 
-            // A view with a tap gesture is usable as a whole unless its content already is.
-            if (element is View view && actions.Count == before)
+            // A view with a tap gesture is usable as a whole, after what its content offers.
+            if (element is View view)
             {
                 var tap = view.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault();
                 if (tap != null)
@@ -184,6 +203,8 @@ namespace SyleFen.Host
         private void Items(ItemsView items, int depth)
         {
             var source = items.ItemsSource?.Cast<object>().ToList() ?? new List<object>();
+            var structured = items as StructuredItemsView;
+            HeaderOrFooter(structured?.Header, structured?.HeaderTemplate, items, depth);
             if (source.Count == 0 && items.EmptyView is View empty)
             {
                 Walk(empty, depth);
@@ -201,10 +222,27 @@ namespace SyleFen.Host
                     Walk(view, depth + 1);
                 }
             }
+            HeaderOrFooter(structured?.Footer, structured?.FooterTemplate, items, depth);
             var threshold = items.RemainingItemsThresholdReachedCommand;
             if (threshold != null)
             {
                 Use(depth, "more", _ => threshold.Execute(items.RemainingItemsThresholdReachedCommandParameter));
+            }
+        }
+
+        /// <summary>
+        /// A list's header or footer: a view as it is, anything else through its template.
+        /// </summary>
+        private void HeaderOrFooter(object header, DataTemplate template, Element container, int depth)
+        {
+            if (header is View view)
+            {
+                view.Parent = container;
+                Walk(view, depth);
+            }
+            else if (header != null)
+            {
+                Walk(Template(template, header, container), depth);
             }
         }
 

@@ -61,6 +61,15 @@ namespace SyleFen.Tests
             Assert.Contains("[" + location + "] switch: " + (on ? "on" : "off"), settings);
             Assert.Contains("\"HasRequestedGeoLocationPermission\": " + (on ? "true" : "false"), Preferences());
 
+            var receipts = Number(settings.Substring(settings.IndexOf("Show my receipts")), "switch:");
+            if (settings.Contains("[" + receipts + "] switch: on"))
+            {
+                run("toggle " + receipts);
+            }
+            run("toggle " + receipts);
+            run("tap " + Number(show(), "button: No"));
+            Assert.Contains("[" + receipts + "] switch: off", show());
+
             run("tap " + Number(settings, "Terms and conditions"));
             show();
             Assert.Contains("Browser.OpenAsync https://campaign-assets.example/nor/terms.html", File.ReadAllText(RequestsLog));

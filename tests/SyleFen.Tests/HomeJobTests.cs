@@ -66,6 +66,7 @@ namespace SyleFen.Tests
             var news = show();
             Assert.Contains("(NewsPage)", news);
             Assert.DoesNotContain("There is no news right now.", news);
+            Assert.Contains("image https://campaign-assets.example/news/news-nor-1_en.jpg", news);
         }
 
         [Fact]

@@ -63,7 +63,7 @@ namespace SyleFen.Behaviors
             }
             if (associatedSwitch != null)
             {
-                associatedSwitch.IsToggled = Value;
+                ((IElementController)associatedSwitch).SetValueFromRenderer(Switch.IsToggledProperty, Value);
             }
         }
     }
