@@ -126,11 +126,8 @@ namespace SyleFen.Host
                 case ImageButton imageButton:
                     Use(depth, "button: " + (imageButton.AutomationId ?? Source(imageButton.Source)), _ => ((IButtonController)imageButton).SendClicked());
                     break;
-                case Image picture when picture.Source != null:
-                    Line(depth, "image " + Source(picture.Source));
-                    break;
-                case FFImageLoading.Forms.CachedImage picture when picture.Source != null:
-                    Line(depth, "image " + Source(picture.Source));
+                case View picture when Picture(picture) != null:
+                    Line(depth, "image " + Source(Picture(picture)));
                     break;
                 case Entry entry:
                     Use(depth, "entry: " + (entry.IsPassword && !string.IsNullOrEmpty(entry.Text) ? "••••" : entry.Text) + " [" + entry.Placeholder + "]", value => { entry.Text = value; entry.SendCompleted(); });
@@ -288,10 +285,9 @@ namespace SyleFen.Host
                 {
                     words.Add(b.Text.Trim());
                 }
-                var image = e is Image i ? i.Source : e is FFImageLoading.Forms.CachedImage c ? c.Source : null;
-                if (image != null)
+                if (Picture(e) != null)
                 {
-                    words.Add("image " + Source(image));
+                    words.Add("image " + Source(Picture(e)));
                 }
                 foreach (var child in ((IElementController)e).LogicalChildren)
                 {
@@ -308,6 +304,9 @@ namespace SyleFen.Host
             probe.SetBinding(Label.TextProperty, picker.ItemDisplayBinding);
             return probe.Text;
         }
+
+        private static ImageSource Picture(Element element) =>
+            element is Image image ? image.Source : element is FFImageLoading.Forms.CachedImage cached ? cached.Source : null;
 
         private static string Source(ImageSource source) =>
             source is FileImageSource file ? file.File : source is UriImageSource uri ? uri.Uri?.ToString() : "(image)";
