@@ -45,19 +45,13 @@ namespace TelreVo.Proxy.Dynamics365
 
             if (companyIds != null && companyIds.Any())
             {
-                // One request per company id, run in parallel and blocking on each task's Result.
-                // Result order across companies is not stable.
-                Parallel.ForEach(companyIds, (companyId) =>
+                // One request per company id, awaited one after another.
+                // Results follow the order of companyIds.
+                foreach (var companyId in companyIds)
                 {
-                    var response = (businessGroupQuery.Where(x => x.CompanyId == companyId) as DataServiceQuery<TorlaTixChannelBusinessGroup>).ExecuteAsync().Result;
-                    // List<T> is not thread-safe, so AddRange from parallel workers must be
-                    // serialized under this lock.
-                    lock (businessGroups)
-                    {
-                        businessGroups.AddRange(response);
-                    }
+                    var response = await (businessGroupQuery.Where(x => x.CompanyId == companyId) as DataServiceQuery<TorlaTixChannelBusinessGroup>).ExecuteAsync();
+                    businessGroups.AddRange(response);
                 }
-                    );
             }
             else
             {
