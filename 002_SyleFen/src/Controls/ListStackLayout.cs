@@ -155,6 +155,7 @@ namespace SyleFen.Controls
             }
             catch (Exception)
             {
+                _isAnimating = false;
             }
         }
 
