@@ -10,7 +10,7 @@ namespace SyleFen.Controls
         /// <summary>
         /// TwoWay, so a binding from the using page also receives values written here.
         /// </summary>
-        public readonly BindableProperty TitleProperty =
+        public static readonly BindableProperty TitleProperty =
                                       BindableProperty.Create(
                                       nameof(Title),
                                       typeof(string),
@@ -22,7 +22,7 @@ namespace SyleFen.Controls
         /// Null by default. The XAML binds the icon column's visibility to this value through
         /// objToBool.
         /// </summary>
-        public readonly BindableProperty SourceProperty =
+        public static readonly BindableProperty SourceProperty =
                                      BindableProperty.Create(
                                      nameof(Source),
                                      typeof(ImageSource),
