@@ -38,6 +38,7 @@ namespace SyleFen.Services.Api
         {
             try
             {
+                await cosmosDbService.Init();
                 List<string> favoriteStores = Utilities.GetFavoriteStoresFromPreference();
                 string countryCode = Preferences.Get("SelectedRegionCountryISOCode",
                     Statics.DenmarkCountryCode);
@@ -101,6 +102,7 @@ namespace SyleFen.Services.Api
         {
             try
             {
+                await cosmosDbService.Init();
                 List<CampaignModel> campaigns = new List<CampaignModel>();
 
                 FeedOptions queryOptions = new FeedOptions { EnableCrossPartitionQuery = true };
@@ -139,6 +141,7 @@ namespace SyleFen.Services.Api
         {
             try
             {
+                await cosmosDbService.Init();
                 string countryCode = Preferences.Get("SelectedRegionCountryISOCode",
                         Statics.DenmarkCountryCode);
                 List<CampaignModel> campaigns = new List<CampaignModel>();

@@ -295,6 +295,7 @@ namespace SyleFen.Services.Api
         {
             try
             {
+                await cosmosDbService.Init();
                 //Get the document collection uri
                 var queryOptions = new FeedOptions { EnableCrossPartitionQuery = true };
                 var createDocumentCollectionUri = UriFactory.CreateDocumentCollectionUri(Secrets.CosmosDbDatabaseName, Secrets.MasterDataContainerContainerName);
@@ -383,6 +384,7 @@ namespace SyleFen.Services.Api
         {
             try
             {
+                await cosmosDbService.Init();
                 //Get the document collection uri
                 var queryOptions = new FeedOptions { EnableCrossPartitionQuery = true };
                 var createDocumentCollectionUri = UriFactory.CreateDocumentCollectionUri(Secrets.CosmosDbDatabaseName, Secrets.MasterDataContainerContainerName);
@@ -470,6 +472,7 @@ namespace SyleFen.Services.Api
         {
             try
             {
+                await cosmosDbService.Init();
                 var createDocumentCollectionUri = UriFactory.CreateDocumentCollectionUri(Secrets.CosmosDbDatabaseName, Secrets.MasterDataContainerContainerName);
                 var queryOptions = new FeedOptions { EnableCrossPartitionQuery = true };
 
@@ -540,6 +543,7 @@ namespace SyleFen.Services.Api
         {
             try
             {
+                await cosmosDbService.Init();
                 var createDocumentCollectionUri = UriFactory.CreateDocumentCollectionUri(Secrets.CosmosDbDatabaseName, Secrets.MasterDataContainerContainerName);
                 var queryOptions = new FeedOptions { EnableCrossPartitionQuery = true };
 
@@ -639,6 +643,7 @@ namespace SyleFen.Services.Api
         {
             try
             {
+                await cosmosDbService.Init();
                 var createDocumentCollectionUri = UriFactory.CreateDocumentCollectionUri(Secrets.CosmosDbDatabaseName, Secrets.MasterDataContainerContainerName);
                 var queryOptions = new FeedOptions { EnableCrossPartitionQuery = true };
 
@@ -788,6 +793,7 @@ namespace SyleFen.Services.Api
         {
             try
             {
+                await cosmosDbService.Init();
                 var queryOptions = new FeedOptions { EnableCrossPartitionQuery = true };
                 var createDocumentCollectionUri = UriFactory.CreateDocumentCollectionUri(Secrets.CosmosDbDatabaseName, Secrets.MasterDataContainerContainerName);
                 // ToList runs the query synchronously over every result page, unlike the

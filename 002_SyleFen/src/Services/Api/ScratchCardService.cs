@@ -29,6 +29,7 @@ namespace SyleFen.Services.Api
 		{
 			try
 			{
+				await cosmosDbService.Init();
 				string countryCode = Preferences.Get("SelectedRegionCountryISOCode", Statics.DenmarkCountryCode);
 				List<ScratchCardDataModel> scratchGuardData = new List<ScratchCardDataModel>();
 				var queryOptions = new FeedOptions { EnableCrossPartitionQuery = true };
@@ -68,6 +69,7 @@ namespace SyleFen.Services.Api
 		{
 			try
 			{
+				await cosmosDbService.Init();
 				string countryCode = Preferences.Get("SelectedRegionCountryISOCode", Statics.DenmarkCountryCode);
 				List<ScratchCardWinnerModel> winnerData = new List<ScratchCardWinnerModel>();
 				var queryOptions = new FeedOptions { EnableCrossPartitionQuery = true };
@@ -119,6 +121,7 @@ namespace SyleFen.Services.Api
 		{
 			try
 			{
+				await cosmosDbService.Init();
 				PrizeModel availablePrize = null;
 				List<WinnerContentModel> winnerContent = null;
 				string countryCode = Preferences.Get("SelectedRegionCountryISOCode", Statics.DenmarkCountryCode);

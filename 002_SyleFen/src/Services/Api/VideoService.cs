@@ -23,6 +23,7 @@ namespace SyleFen.Services.Api
 		{
 			try
 			{
+				await dataBase.Init();
 				List<string> favoriteStores = Utilities.GetFavoriteStoresFromPreference();
 				List<VideoModel> Videos = new List<VideoModel>();
 				var queryOptions = new FeedOptions { EnableCrossPartitionQuery = true };

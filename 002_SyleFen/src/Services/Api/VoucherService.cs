@@ -24,6 +24,7 @@ namespace SyleFen.Services.Api
 		{
 			try
 			{
+				await dataBase.Init();
 				List<VoucherContent> listOfActivityVoucherContent = new List<VoucherContent>();
 				List<ActivitiesVoucher> listOfActivityDocs = new List<ActivitiesVoucher>();
 				var queryOptions = new FeedOptions { EnableCrossPartitionQuery = true };
@@ -62,6 +63,7 @@ namespace SyleFen.Services.Api
 		{
 			try
 			{
+				await dataBase.Init();
 				List<Voucher> listOfActivityDocs = new List<Voucher>();
 				var queryOptions = new FeedOptions { EnableCrossPartitionQuery = true };
 
