@@ -142,7 +142,8 @@ namespace SyleFen.Services.Api
 					var winnerResponse = await winnerQuery.ExecuteNextAsync<WinnerContentModel>();
 					if (winnerResponse.Any())
 					{
-						winnerContent = winnerResponse.ToList();
+						winnerContent ??= new List<WinnerContentModel>();
+						winnerContent.AddRange(winnerResponse);
 					}
 				}
 				if (winnerContent is not null && winnerContent.Any())
