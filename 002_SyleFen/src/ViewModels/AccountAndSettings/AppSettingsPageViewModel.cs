@@ -492,9 +492,11 @@ namespace SyleFen.ViewModels.AccountAndSettings
         private async Task OpenTermsURL()
         {
             TelemetryHelper.TrackEvent("AppSettingsPageTerms", GetType().Name, nameof(OpenTermsURL), null);
-            // Throws when termsUrl is empty or not an absolute URI, which happens when the terms
-            // load failed.
-            await OpenBrowser(new Uri(termsUrl));
+            // Nothing opens when termsUrl is empty or not an absolute URI, which happens before the
+            // terms load completes or when it failed.
+            if (!Uri.TryCreate(termsUrl, UriKind.Absolute, out var termsUri))
+                return;
+            await OpenBrowser(termsUri);
         }
     }
 }
