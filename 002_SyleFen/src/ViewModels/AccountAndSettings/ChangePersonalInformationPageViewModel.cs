@@ -242,9 +242,12 @@ namespace SyleFen.ViewModels.AccountAndSettings
                     await ShowNetworkDisconnectedAlert();
                     return;
                 }
+                if (Customer == null)
+                {
+                    return;
+                }
                 await Device.InvokeOnMainThreadAsync(() => IsBusy = true);
-                // Customer is used without a null check. When loading failed, saving throws here
-                // inside an async lambda.
+                // Customer is checked above. When loading failed, saving does nothing.
                 var _customer = new SimpleCustomer
                 {
                     Email = Customer.Email,
@@ -257,10 +260,16 @@ namespace SyleFen.ViewModels.AccountAndSettings
                 };
                 if (!string.IsNullOrEmpty(BirthDateValue))
                 {
-                    // Throws FormatException for any text not in dd/MM/yyyy. An empty value leaves
+                    // Any text not in dd/MM/yyyy marks a validation error. An empty value leaves
                     // BirthDate unset.
-                    _customer.BirthDate = DateTime.ParseExact(BirthDateValue, DateFormat, CultureInfo.InvariantCulture,
-                        DateTimeStyles.None);
+                    if (!DateTime.TryParseExact(BirthDateValue, DateFormat, CultureInfo.InvariantCulture,
+                        DateTimeStyles.None, out var birthDate))
+                    {
+                        IsErrorOnValidation = true;
+                        await Device.InvokeOnMainThreadAsync(() => IsBusy = false);
+                        return;
+                    }
+                    _customer.BirthDate = birthDate;
                 }
                     // The selectors list the fields the update sends; Email only identifies the
                     // customer.
