@@ -310,9 +310,15 @@ namespace SyleFen.ViewModels.Authentication
 
                     if (!string.IsNullOrEmpty(BirthDateValue))
                     {
-                        // Throws if the text is not exactly dd/MM/yyyy, e.g. 05/03/1990 parses but
+                        // Rejected if the text is not exactly dd/MM/yyyy, e.g. 05/03/1990 parses but
                         // 5/3/1990 does not.
-                        _simpleCustomer.BirthDate = DateTime.ParseExact(BirthDateValue, DateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None);
+                        if (!DateTime.TryParseExact(BirthDateValue, DateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out var parsedBirthDate))
+                        {
+                            this.IsErrorOnValidation = true;
+                            return;
+                        }
+
+                        _simpleCustomer.BirthDate = parsedBirthDate;
                         propertiesToUpdate.Add(sc => sc.BirthDate);
                     }
 
@@ -382,7 +388,7 @@ namespace SyleFen.ViewModels.Authentication
                         {
                             var birthDate = savedCustomer.BirthDate.Value;
                             // Stored in the same dd/MM/yyyy format that Continue parses back.
-                            BirthDateValue = savedCustomer is not null ? savedCustomer.BirthDate.Value.ToString(DateFormat) : null;
+                            BirthDateValue = savedCustomer is not null ? savedCustomer.BirthDate.Value.ToString(DateFormat, CultureInfo.InvariantCulture) : null;
                         }
                     }
 
