@@ -166,7 +166,10 @@ namespace SyleFen.ViewModels.Campaign
             {
                 // Offline, the placeholders are cleared so the page does not appear to load
                 // forever.
-                this.Images = new ObservableCollection<ImageObject>();
+                if (Images.All(i => i.Placeholder))
+                {
+                    this.Images = new ObservableCollection<ImageObject>();
+                }
 
                 await ShowNetworkDisconnectedAlert();
             }

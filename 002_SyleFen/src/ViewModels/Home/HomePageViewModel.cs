@@ -306,13 +306,16 @@ namespace SyleFen.ViewModels.Home
                 Points = Preferences.Get("CachedTotalPoints", 0);
             }
 
-            // Offline, the list is emptied rather than left with placeholders. Since an empty list
-            // counts as all placeholders, the next online refresh fetches again.
+            // Offline, placeholders are emptied rather than left loading; loaded tiles stay. Since
+            // an empty list counts as all placeholders, the next online refresh fetches again.
             if (!IsNetworkAvailable)
             {
 
                 await ShowNetworkDisconnectedAlert();
-                HomeData = new ObservableCollection<HomeListObject>();
+                if (HomeData == null || HomeData.All(x => x.IsPlaceholder))
+                {
+                    HomeData = new ObservableCollection<HomeListObject>();
+                }
             }
             else
             {
