@@ -491,7 +491,15 @@ namespace SyleFen.ViewModels.Home
         private async void SetAppConfig()
         {
 
-            await masterDataService.GetAppConfiguration();
+            try
+            {
+                await masterDataService.GetAppConfiguration();
+            }
+            catch (Exception ex)
+            {
+                TelemetryHelper.TrackException($"{GetType().Name.ToString()}", $"{nameof(SetAppConfig)}", ex);
+                return;
+            }
 
             // Colour order is the configured hex value, then the app resource, then a fixed hex.
             // Without Messages configuration, neither colour is changed.
@@ -538,7 +546,7 @@ namespace SyleFen.ViewModels.Home
                 {
                     // Only the content of the first HomeModel entry that has content is used.
                     // Other entries are ignored.
-                    foreach (var item in HomeModel.Select(x => x.HomePageContent).FirstOrDefault().ToList())
+                    foreach (var item in HomeModel.Select(x => x.HomePageContent).FirstOrDefault(c => c != null).ToList())
                     {
                         // The messages slot starts empty here. UpdateMessages fills it, or removes
                         // it if there is nothing to show.
