@@ -165,7 +165,10 @@ namespace SyleFen.ViewModels.Home
                         MemberName = name;
                     }
                 }
-
+                catch (Exception ex)
+                {
+                    TelemetryHelper.TrackException(this.GetType().Name, nameof(OnNavigatedTo), ex);
+                }
                 finally
                 {
                     // The finally clears the loading flag even when the customer lookup throws.
