@@ -133,12 +133,15 @@ namespace SyleFen.ViewModels.Home
                     if (SemaphorePointsHistory.CurrentCount != 0)
                     {
                         await SemaphorePointsHistory.WaitAsync();
-
-                        await GetTransactions(_itemsCountToFetch, _currentFetchedCount);
-
-                        // Not in a finally: if GetTransactions throws, the semaphore is never
-                        // released and later scroll triggers are ignored.
-                        SemaphorePointsHistory.Release();
+                        try
+                        {
+                            await GetTransactions(_itemsCountToFetch, _currentFetchedCount);
+                        }
+                        finally
+                        {
+                            // Released even if GetTransactions throws, so later scroll triggers still load.
+                            SemaphorePointsHistory.Release();
+                        }
                     }
                 }
                 catch (Exception ex)
@@ -195,9 +198,8 @@ namespace SyleFen.ViewModels.Home
                 // paging stops with -1; a null reply keeps paging enabled.
                 PointsThresholdCount = transactions != null && transactions.Count < top ? -1 : Statics.ThresholdForList;
 
-                // Reflects only the latest page, so an empty final page sets it to false even when
-                // earlier rows are shown.
-                IsPointHistoryAvailable = transactions?.Count > 0;
+                // True whenever any rows have been loaded, including from earlier pages.
+                IsPointHistoryAvailable = TransactionList.Count > 0;
             }
         }
 
