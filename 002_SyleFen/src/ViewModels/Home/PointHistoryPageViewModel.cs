@@ -113,7 +113,15 @@ namespace SyleFen.ViewModels.Home
                 await Device.InvokeOnMainThreadAsync(() => { return IsLoading = true; });
 
                 // The first page uses skip 0, because the fetched count starts at zero.
-                await GetTransactions(_itemsCountToFetch, _currentFetchedCount);
+                await SemaphorePointsHistory.WaitAsync();
+                try
+                {
+                    await GetTransactions(_itemsCountToFetch, _currentFetchedCount);
+                }
+                finally
+                {
+                    SemaphorePointsHistory.Release();
+                }
 
                 await Device.InvokeOnMainThreadAsync(() => { return IsLoading = false; });
             }

@@ -140,7 +140,15 @@ namespace SyleFen.ViewModels.MyPage
             BonusRewardsHistoryThresholdCount = Statics.ThresholdForList;
 
             await Device.InvokeOnMainThreadAsync(() => IsLoading = true);
-            await SetData();
+            await SemaphoreBonusRewardsHistory.WaitAsync();
+            try
+            {
+                await SetData();
+            }
+            finally
+            {
+                SemaphoreBonusRewardsHistory.Release();
+            }
             await Device.InvokeOnMainThreadAsync(() => IsLoading = false);
         }
 
