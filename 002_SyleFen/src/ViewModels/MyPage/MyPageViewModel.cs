@@ -697,10 +697,10 @@ namespace SyleFen.ViewModels.MyPage
                             if (voucherInfo == null && voucher.Description.ToLower().Contains("birthday"))
                             {
                                 // If no voucher type contains "birthday", FirstOrDefault returns
-                                // null and this line throws. The exception is caught at the method
-                                // level, which stops processing the rest of the page.
+                                // null, voucherInfo stays null and the voucher gets the defaults
+                                // below.
                                 voucherInfo = onlyVoucherInfo.FirstOrDefault(a => a.VoucherType.ToLower().Contains("birthday"))
-                                    .VoucherContent.FirstOrDefault(v => v.Language == Preferences.Get("SelectedReigionLanguageISOCode", Statics.EnglishLanguageCode));
+                                    ?.VoucherContent.FirstOrDefault(v => v.Language == Preferences.Get("SelectedReigionLanguageISOCode", Statics.EnglishLanguageCode));
                             }
                             // Deduplicates on coupon code plus expiry, so a repeated page does not
                             // add the same voucher twice.
