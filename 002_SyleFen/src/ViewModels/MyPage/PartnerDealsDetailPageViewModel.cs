@@ -60,8 +60,8 @@ namespace SyleFen.ViewModels.MyPage
                 }
                 if (parameters.TryGetValue("SelectedPartnerDealId", out string partnerDealId))
                 {
-                    // If the service call throws, control jumps to the catch and IsBusy stays
-                    // true.
+                    // If the service call throws, control jumps to the catch, which clears
+                    // IsBusy.
                     IsBusy = true;
                     var partnerDetail = await partnerService.GetPartnerDealById(partnerDealId);
                     if (partnerDetail != null)
@@ -77,6 +77,7 @@ namespace SyleFen.ViewModels.MyPage
             catch (Exception ex)
             {
                 TelemetryHelper.TrackException(GetType().Name, "PartnerDealDetail_Initialize", ex);
+                IsBusy = false;
             }
         }
 
