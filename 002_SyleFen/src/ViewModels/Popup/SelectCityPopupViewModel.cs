@@ -193,8 +193,8 @@ namespace SyleFen.ViewModels.Popup
         {
             if (Cities == null)
             {
-                // Because of ConfigureAwait(false), Cities may be set off the UI thread.
-                var response = await commerceProxyService.GetCityBasedOnCountryRegionIdAsync(countryRegionId).ConfigureAwait(false);
+                // The continuation resumes on the calling (UI) thread, so Cities is set there.
+                var response = await commerceProxyService.GetCityBasedOnCountryRegionIdAsync(countryRegionId);
                 if (response != null)
                 {
                     Cities = new List<DemographyModel>(response.Select(a => DemographyModel.MapFromSimpleCityInfo(a)));
