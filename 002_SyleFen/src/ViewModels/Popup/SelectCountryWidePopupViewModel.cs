@@ -166,8 +166,8 @@ namespace SyleFen.ViewModels.Popup
         {
             if (Countries == null)
             {
-                IEnumerable<BrandLegalEntity> countries = await commerceProxyService.GetCountryListAsync().ConfigureAwait(false);
-                var defaultCountries = await masterDataService.GetCountrySpecificData().ConfigureAwait(false);
+                IEnumerable<BrandLegalEntity> countries = await commerceProxyService.GetCountryListAsync();
+                var defaultCountries = await masterDataService.GetCountrySpecificData();
                 if (defaultCountries != null && countries != null)
                 {
                     // Each legal entity is matched to its master-data row by ISO code, ignoring
