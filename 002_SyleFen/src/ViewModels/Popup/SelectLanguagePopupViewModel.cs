@@ -80,8 +80,8 @@ namespace SyleFen.ViewModels.Popup
             var country = Preferences.Get("SelectedRegionCountryISOCode", AppResources.InformationPage_Country);
             if (Languages == null)
             {
-                // Languages are added to the existing list, which does not raise PropertyChanged.
-                // The list therefore has to be created before the items are added.
+                // Adding to the existing list raises no PropertyChanged, so a copy is assigned
+                // once the items are in.
                 Languages = new List<DemographyModel>();
             }
             List<string> languages = await Utilities.GetLanguages(country, masterDataService);
@@ -93,6 +93,7 @@ namespace SyleFen.ViewModels.Popup
                     FlagImage = Utilities.GetLanguageFlag(language)
                 });
             }
+            Languages = new List<DemographyModel>(Languages);
         }
 
         /// <summary>
