@@ -94,17 +94,18 @@ namespace SyleFen.ViewModels.Popup
                         await commerceProxyService.UnsubscribeCustomerByEmail(Preferences.Get("email", string.Empty));
                         await Utilities.Logout(_azureNotification, _cacheService, _b2CAuthenticationService, true);
                         TelemetryHelper.TrackEvent("AccountPageDeleteMembershipSuccess", GetType().Name, "DeleteProfile", null);
+                        // Saved PDFs are removed only when the deletion succeeded.
+                        await _saveOpenPDFPackage.DeletePDFFiles();
                     }
-
-                    // Saved PDFs are removed and the popup navigates on whatever the deletion
-                    // response was. Only the unsubscribe and logout depend on success.
-                    await _saveOpenPDFPackage.DeletePDFFiles();
 
                     // IsBusy is cleared before navigating, so the busy state is not carried onto
                     // the next screen.
                     IsBusy = false;
                     await NavigationService.GoBackAsync();
-                    await NavigationService.NavigateAsync("ProfileDeletedPopup");
+                    if (response == "200")
+                    {
+                        await NavigationService.NavigateAsync("ProfileDeletedPopup");
+                    }
                 }
             };
         }
