@@ -1,4 +1,3 @@
-using SyleFen.Views.AccountAndSettings;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -14,8 +13,8 @@ namespace SyleFen.Views
 
         private void BackPage(object sender, EventArgs e)
         {
-            // Pushes account settings modally on top of this page instead of popping it.
-            Navigation.PushModalAsync(new AccountSettingsPage());
+            // Returns to the previous page by popping this page off the modal stack.
+            Navigation.PopModalAsync();
         }
     }
 }
