@@ -84,6 +84,10 @@ namespace SyleFen.Tests
             run("tap " + Number(show(), "Change personal information"));
             var personal = show();
             run("type " + Number(personal, "[First name]") + " Marit");
+            run("type " + Number(personal, "[Birthday]") + " 5/3/1990");
+            run("tap " + Number(personal, "Save"));
+            Assert.Contains("(ChangePersonalInformationPage)", show());
+            run("type " + Number(personal, "[Birthday]") + " 05/03/1990");
             run("tap " + Number(personal, "Save"));
             Assert.Contains("(AccountSettingsPage)", show());
             Assert.Contains("\"CustomerFullName\": \"Marit Berg\"", Preferences());

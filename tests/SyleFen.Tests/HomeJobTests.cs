@@ -51,6 +51,13 @@ namespace SyleFen.Tests
             // The seed's end date (2026-12-24) moved as the Cosmos stand-in moves it: by the days since the seed's reference day.
             var referenceDay = JsonDocument.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "_referenceDay.json"))).RootElement.GetProperty("referenceDay").GetDateTime();
             Assert.Contains("Valid until " + new DateTime(2026, 12, 24).Add(DateTime.UtcNow.Date - referenceDay).ToString("dd.MM.yyyy"), detail);
+
+            // Back on the list offline, the campaigns already loaded stay listed.
+            File.WriteAllText(Path.Combine(Device, "device.json"), "{ \"connectivity\": { \"networkAccess\": \"None\" } }");
+            run("back");
+            Assert.StartsWith("[popup] NoInternetPopup", show());
+            run("back");
+            Assert.Contains("cmp-nor-winter_main_en.jpg", show());
         }
 
         [Fact]
