@@ -474,8 +474,7 @@ namespace SyleFen.ViewModels.AccountAndSettings
             try
             {
                 IsBusy = true;
-                var hasallawed = permissionGranted ? true : false;
-                var result = await _commerceProxyService.UpdateShowReceiptsPreference(hasallawed,Preferences.Get("email", string.Empty));
+                var result = await _commerceProxyService.UpdateShowReceiptsPreference(permissionGranted,Preferences.Get("email", string.Empty));
                 IsPersonalInforPermissionsEnabled = result != null ? result.AllowShowReceipts : false;
                 IsBusy = false;
             }

@@ -151,7 +151,7 @@ namespace SyleFen.ViewModels.Home
             {
                 // No null check is made here, unlike SelectCampaign, so the message must carry a
                 // MessageId and NavigateTo.
-                TelemetryHelper.TrackEvent("HomePageMessage", GetType().Name, $"{nameof(SelectMessage)}", new Dictionary<string, string>() { { nameof(selectedImage.MessageId), selectedImage.MessageId } });
+                TelemetryHelper.TrackEvent("HomePageMessage", GetType().Name, nameof(SelectMessage), new Dictionary<string, string>() { { nameof(selectedImage.MessageId), selectedImage.MessageId } });
                 NavigateToPage(selectedImage.NavigateTo.ToEnum(HomeNavigationTypes.NONE), selectedImage);
             };
         }
@@ -181,7 +181,7 @@ namespace SyleFen.ViewModels.Home
                     var navigateCampaign = Params as CampaignObject;
                     if (navigateCampaign != null && !string.IsNullOrEmpty(navigateCampaign.CampaignId))
                     {
-                        TelemetryHelper.TrackEvent("HomePageCampaign", GetType().Name, $"{nameof(NavigateToPage)}", new Dictionary<string, string>() { { nameof(navigateCampaign.CampaignId), navigateCampaign.CampaignId } });
+                        TelemetryHelper.TrackEvent("HomePageCampaign", GetType().Name, nameof(NavigateToPage), new Dictionary<string, string>() { { nameof(navigateCampaign.CampaignId), navigateCampaign.CampaignId } });
 
                         var navigationParameters = new NavigationParameters { { "SelectedCampaignId", navigateCampaign.CampaignId } };
                         await NavigationService.NavigateAsync("CampaignDetailPage", navigationParameters);
@@ -249,14 +249,14 @@ namespace SyleFen.ViewModels.Home
                     var partnerdeal = Params as CampaignObject;
                     if (partnerdeal != null && !string.IsNullOrEmpty(partnerdeal.CampaignId))
                     {
-                        TelemetryHelper.TrackEvent("HomePagePartnerDealDetail", GetType().Name, $"{nameof(NavigateToPage)}", new Dictionary<string, string>() { { "PartnerDealId", partnerdeal.CampaignId } });
+                        TelemetryHelper.TrackEvent("HomePagePartnerDealDetail", GetType().Name, nameof(NavigateToPage), new Dictionary<string, string>() { { "PartnerDealId", partnerdeal.CampaignId } });
 
                         var navigationParameters = new NavigationParameters { { "SelectedPartnerDealId", partnerdeal.CampaignId } };
                         await NavigationService.NavigateAsync("PartnerDealsDetailPage", navigationParameters);
                     }
                     break;
                 case HomeNavigationTypes.PARTNERDEAL_LIST:
-                    TelemetryHelper.TrackEvent("HomePagePartnerDealList", GetType().Name, $"{nameof(NavigateToPage)}");
+                    TelemetryHelper.TrackEvent("HomePagePartnerDealList", GetType().Name, nameof(NavigateToPage));
                     await NavigationService.NavigateAsync("MorePartnerDealsPage");
                     break;
                 case HomeNavigationTypes.IMPROVEYOUREXPERIENCE:
@@ -282,7 +282,7 @@ namespace SyleFen.ViewModels.Home
                     {
                         // The video's CampaignId is logged as its id, but the page needs only the
                         // URL.
-                        TelemetryHelper.TrackEvent("HomePageVideo", GetType().Name, $"{nameof(NavigateToPage)}", new Dictionary<string, string>() { { "VideoId", navigateVideo.CampaignId } });
+                        TelemetryHelper.TrackEvent("HomePageVideo", GetType().Name, nameof(NavigateToPage), new Dictionary<string, string>() { { "VideoId", navigateVideo.CampaignId } });
 
                         var navigationParameters = new NavigationParameters { { "VideoUrl", navigateVideo.VideoUrl } };
                         await NavigationService.NavigateAsync("FullScreenModePromotionPage", navigationParameters);
@@ -328,7 +328,7 @@ namespace SyleFen.ViewModels.Home
 
             return async () =>
             {
-                TelemetryHelper.TrackEvent("HomePageQR", GetType().Name, $"{nameof(InvokePointsCommand)}");
+                TelemetryHelper.TrackEvent("HomePageQR", GetType().Name, nameof(InvokePointsCommand));
                 // This opens without modal navigation and without animation.
                 await NavigationService.NavigateAsync("MemberQRCodePage", null, false, false);
             };
@@ -406,7 +406,7 @@ namespace SyleFen.ViewModels.Home
 
                 // Home content is fetched when the flag is missing or true, or when every item is
                 // a placeholder. All() is true on an empty collection, so an empty HomeData also
-                // forces a fetch. Line 380 sets the flag to true, which makes the message block
+                // forces a fetch. The fetch sets the flag to true, which makes the message block
                 // below run in the same pass.
                 if (!Preferences.ContainsKey("IsHomeDataUpdated") || Preferences.Get("IsHomeDataUpdated", false) || HomeData.All(x => x.IsPlaceholder))
                 {
@@ -456,7 +456,7 @@ namespace SyleFen.ViewModels.Home
 
 
                 // This repeats the home-content check on purpose. After the fetch above the flag
-                // is true, so messages load too. Line 417 then resets the flag to false, so later
+                // is true, so messages load too. This block then resets the flag to false, so later
                 // appearances skip both fetches until something sets it true again or only
                 // placeholders are shown.
                 if (!Preferences.ContainsKey("IsHomeDataUpdated") || Preferences.Get("IsHomeDataUpdated", false) || HomeData.All(x => x.IsPlaceholder))
@@ -481,7 +481,7 @@ namespace SyleFen.ViewModels.Home
             }
             catch (Exception ex)
             {
-                TelemetryHelper.TrackException($"{GetType().Name.ToString()}", $"{nameof(FetchAndSetHomeData)}", ex);
+                TelemetryHelper.TrackException(GetType().Name, nameof(FetchAndSetHomeData), ex);
             }
 
             // This runs after the catch as well, so the messages loading state is cleared whether
@@ -497,7 +497,7 @@ namespace SyleFen.ViewModels.Home
             }
             catch (Exception ex)
             {
-                TelemetryHelper.TrackException($"{GetType().Name.ToString()}", $"{nameof(SetAppConfig)}", ex);
+                TelemetryHelper.TrackException(GetType().Name, nameof(SetAppConfig), ex);
                 return;
             }
 
