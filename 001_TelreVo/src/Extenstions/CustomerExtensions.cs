@@ -229,9 +229,9 @@ namespace TelreVo.Extenstions
 
 			// Any nonzero value counts as anonymized, not only the 1 written by
 			// MarkAsForceAnonymize.
-			var threatAsHasBeenAnonymized = (anonymized != 0);
+			var treatAsAnonymized = (anonymized != 0);
 
-			return threatAsHasBeenAnonymized ? true : false;
+			return treatAsAnonymized;
 		}
 
 		public static bool GetAllowReceiveNewsletter(this Customer customer)
@@ -243,18 +243,18 @@ namespace TelreVo.Extenstions
 			// Consent getters treat any nonzero value as allowed, and the setters store 1 or 0.
 			var allow = (allowed != 0);
 
-			return allow ? true : false;
+			return allow;
 		}
 
 
 		/// <summary>
 		/// A null customer is rejected by the init call, which runs before anything is written.
 		/// </summary>
-		public static void SetAllowReceiveNewsletter(this Customer customer, bool alloweReceiveNewsletter)
+		public static void SetAllowReceiveNewsletter(this Customer customer, bool allowReceiveNewsletter)
 		{
 			customer.InitCustomerExtensionsPropertiesIfNull();
 
-			int allow = alloweReceiveNewsletter == true ? 1 : 0;
+			int allow = allowReceiveNewsletter ? 1 : 0;
 
 			ExtensionPropertiesHelper.CreateOrUpdateIntProperty(customer.ExtensionProperties, CustomerExtensionProperties.AllowReceiveNewsletter, allow);
 		}
@@ -267,14 +267,14 @@ namespace TelreVo.Extenstions
 
 			var allow = (allowed != 0);
 
-			return allow ? true : false;
+			return allow;
 		}
 
 		public static void SetAllowUseGeoLocation(this Customer customer, bool allowUseGeoLocation)
 		{
 			customer.InitCustomerExtensionsPropertiesIfNull();
 
-			int allow = allowUseGeoLocation == true ? 1 : 0;
+			int allow = allowUseGeoLocation ? 1 : 0;
 
 			ExtensionPropertiesHelper.CreateOrUpdateIntProperty(customer.ExtensionProperties, CustomerExtensionProperties.AllowUseGeoLocation, allow);
 		}
@@ -287,14 +287,14 @@ namespace TelreVo.Extenstions
 
 			var allow = (allowed != 0);
 
-			return allow ? true : false;
+			return allow;
 		}
 
 		public static void SetAllowUsePushNotifications(this Customer customer, bool allowUsePushNotifications)
 		{
 			customer.InitCustomerExtensionsPropertiesIfNull();
 
-			int allow = allowUsePushNotifications == true ? 1 : 0;
+			int allow = allowUsePushNotifications ? 1 : 0;
 
 			ExtensionPropertiesHelper.CreateOrUpdateIntProperty(customer.ExtensionProperties, CustomerExtensionProperties.AllowUsePushNotifications, allow);
 		}
@@ -307,14 +307,14 @@ namespace TelreVo.Extenstions
 
 			var allow = (allowed != 0);
 
-			return allow ? true : false;
+			return allow;
 		}
 
 		public static void SetAllowShowReceipts(this Customer customer, bool allowShowReceipts)
 		{
 			customer.InitCustomerExtensionsPropertiesIfNull();
 
-			int allow = allowShowReceipts == true ? 1 : 0;
+			int allow = allowShowReceipts ? 1 : 0;
 
 			ExtensionPropertiesHelper.CreateOrUpdateIntProperty(customer.ExtensionProperties, CustomerExtensionProperties.AllowShowReceipts, allow);
 		}
