@@ -25,8 +25,8 @@ namespace SyleFen.ViewModels.ImproveYourExperience
         readonly IPageDialogService _pageDialogService;
         bool _requestedForNotifications = false;
         /// <summary>
-        /// Made once per instance. The iOS path waits on it until OnAppActive completes it, and
-        /// once completed, later waits end at once.
+        /// Made once per instance. The iOS path waits on it after the system prompt until
+        /// OnAppActive completes it, and once completed, later waits end at once.
         /// </summary>
         TaskCompletionSource<bool> _taskCompletionSource;
         ImageSource _step2Source = ImageSource.FromFile("EnableNotificationsPage_Image.png");
@@ -188,9 +188,13 @@ namespace SyleFen.ViewModels.ImproveYourExperience
                     AppResources.EnableNotificationsPage_Ok,
                     AppResources.EnableNotificationsPage_Cancel,
                     true);
-                // Keeps the command, and IsBusy, active until OnAppActive reads the permission
-                // after the app comes back to the foreground.
-                await _taskCompletionSource.Task;
+                // Keeps the command, and IsBusy, active until OnAppActive reads the answer to the
+                // system prompt. A permission refused before gets the in-app dialog instead, whose
+                // cancel leaves the app in the foreground, so OnAppActive would never come.
+                if (notificationPermission != PermissionStatus.Denied)
+                {
+                    await _taskCompletionSource.Task;
+                }
             }
         }
 
